@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.ServiceModel;
+using System.Windows.Controls;
+using Admin.Controls;
+using Common.Classes;
+using Common.Controls;
+using Proxy_X.MealApplicationService;
+using System.Windows;
+using System.Collections.Generic;
+
+namespace Admin
+{
+    public partial class TaskManagement : UserControl
+    {
+        public static List<int> MandatoryTaskValues = new List<int> { (int)Statics.Tasks.AdditionalInfoRequired, (int)Statics.Tasks.SupportingDocumentationRequired, (int)Statics.Tasks.ValidTimeFramesRequired, (int)Statics.Tasks.FinalApprovalRequired, (int)Statics.Tasks.FinalDenialRequired, (int)Statics.Tasks.PreArchiveReviewRequired, (int)Statics.Tasks.DirectCertValidationReviewRequired, (int)Statics.Tasks.ArchiveRequired };
+
+        public TaskManagement()
+        {
+            InitializeComponent();
+            GetAllTasks();
+            btnSave.IsEnabled = false;
+        }
+
+        public void GetAllTasks()
+        {
+            MealApplicationServiceClient proxy = Statics.Client;
+            if (proxy == null)
+                return;
+
+            Statics.RaiseBusyRequested(true, "Getting tasks, please wait...");
+            proxy.GetAllTasksCompleted += (s, args) =>
+            {
+                Statics.RaiseBusyRequested(false, string.Empty);
+                if (args.Error != null)
+                {
+                    Statics.HandleError(args.Error, "Service error getting Tasks.");
+                    proxy.Abort();
+                }
+                else
+                {
+                    proxy.Close();
+                    if (args.Result != null)
+                    {
+                        spMainPaper.Children.Clear();
+                        args.Result.OrderBy(t => t.Description).ToList().ForEach(t =>
+                        {
+                            TaskControl tc = new TaskControl(t, TaskControl.Modes.Paper);
+                            tc.ChangedEvent += taskControl_ChangedEvent;
+                            spMainPaper.Children.Add(tc);
+                        });
+                    }
+                    else
+                        CustomDialog.Show("Could not get tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.Ok);
+                }
+            };
+
+            proxy.GetAllTasksAsync(Statics.Username, Statics.Password);
+        }
+
+        private void taskControl_ChangedEvent(object sender, RoutedEventArgs e)
+        {
+            Statics.IsDirty = true;
+            btnSave.IsEnabled = true;
+        }
+
+        private void btnSave_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                List<TaskControl> taskControls = spMainPaper.Children.OfType<TaskControl>().ToList();
+
+                MealApplicationServiceClient proxy = Statics.Client;
+                if (proxy == null)
+                    return;
+
+                btnSave.IsEnabled = false;
+                Statics.RaiseBusyRequested(true, "Saving...");
+                proxy.SaveAllTasksCompleted += (s, args) =>
+                {
+                    Statics.RaiseBusyRequested(false, string.Empty);
+                    if (args.Error != null)
+                    {
+                        Statics.HandleError(args.Error, "Service error saving Tasks.");
+                        proxy.Abort();
+                    }
+                    else
+                    {
+                        proxy.Close();
+                        if (args.Result)
+                        {
+                            Statics.PopulateTasks();
+                            CustomDialog.Show("Tasks and Rules saved successfully.", CustomDialog.Icons.Information, CustomDialog.Buttons.Ok);
+                        }
+                        else
+                            CustomDialog.Show("Could not save tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.Ok);
+                    }
+                };
+
+                proxy.SaveAllTasksAsync(Statics.Username, Statics.Password,
+                    new System.Collections.ObjectModel.ObservableCollection<Proxy_X.MealApplicationService.Task>(taskControls.Select(c => c.Task)));
+            }
+            catch (Exception ex)
+            {
+                Statics.HandleError(ex, "Error saving Tasks.");
+            }
+            finally
+            {
+                btnSave.IsEnabled = false;
+                Statics.IsDirty = false;
+            }
+        }
+    }
+}

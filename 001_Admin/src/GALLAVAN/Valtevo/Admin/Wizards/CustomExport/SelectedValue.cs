@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using Common.Classes;
+using Proxy_X.MealApplicationService;
+
+namespace Admin.Wizards.CustomExport
+{
+    public class SelectedValue
+    {
+        public string Name { get; set; }
+        public FieldTypes FieldType { get; set; }
+        public ExportFactoryCustomValueTypes CustomValueType { get; set; }
+        public ExportBooleans BooleanType { get; set; }
+
+        public SelectedValue(KeyValuePair<FieldTypes, string> kvp)
+        {
+            FieldType = kvp.Key;
+            Name = kvp.Value;
+        }
+
+        public SelectedValue(KeyValuePair<ExportFactoryCustomValueTypes, string> kvp)
+        {
+            CustomValueType = kvp.Key;
+            Name = kvp.Value;
+        }
+
+        public string Header
+        {
+            get
+            {
+                if (CustomValueType != ExportFactoryCustomValueTypes.UNKNOWN)
+                    return CustomValueType.ToString().AddSpaces();
+
+                // Benefit fields, special circumstance fields, race fields, ethnicity fields and annual reason fields prefer the descriptive field name over the value of the enum field.
+                if (FormUtility.BenefitFieldTypes.Contains(FieldType) || FormUtility.SpecialCircumstanceFieldTypes.Contains(FieldType) || FormUtility.RaceFieldTypes.Contains(FieldType) ||
+                    FormUtility.EthnicityFieldTypes.Contains(FieldType) || FormUtility.AnnualReasonSelectionFieldTypes.Contains(FieldType))
+                {
+                    return !string.IsNullOrEmpty(Name) ? Name : FieldType.ToString().AddSpaces();
+                }
+
+                // All other fields use the value of the enum field.
+                return FieldType.ToString().AddSpaces();
+            }
+        }
+
+        public string Type
+        {
+            get
+            {
+                if (CustomValueType != ExportFactoryCustomValueTypes.UNKNOWN)
+                {
+                    switch (CustomValueType)
+                    {
+                        case ExportFactoryCustomValueTypes.APPLICATION_ID: return "application_id";
+                        case ExportFactoryCustomValueTypes.BATCH_ID: return "batch_id";
+                        case ExportFactoryCustomValueTypes.SCAN_TIME: return "scan_time";
+                        case ExportFactoryCustomValueTypes.RELEASE_DATE: return "release_date";
+                        case ExportFactoryCustomValueTypes.VALIDATION_DATE: return "validation_date";
+
+                        default: throw new Exception("Unhandled ExportFactoryCustomValueType: " + CustomValueType);
+                    }
+                }
+
+                return FieldType.ToString();
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Windows;
+using System.Windows.Controls;
+using Proxy = Proxy_X.MealApplicationService;
+using Common = Common.Classes;
+
+namespace MealApplications.Dialogs
+{
+	public partial class Errors
+	{
+		public Errors()
+		{
+			// Required to initialize variables
+			InitializeComponent();
+
+			// call service
+			var client = Common.Statics.Client;
+			if (client == null) return;
+
+			client.GetAllErrorsCompleted += (s, args) =>
+			{
+				dgErrors.ItemsSource = args.Result;
+			};
+
+			client.GetAllErrorsAsync(Common.Statics.Username, Common.Statics.Password);
+
+		}
+        // Executes when the user clicks the Button.
+        private void OKButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.DialogResult = true;
+        }
+    }
+}
