@@ -68,6 +68,16 @@ namespace ThumbnailViewer
         }
 
         /// <summary>
+        /// Constructor, for an application whose barcode location is not known.
+        /// </summary>
+        /// <param name="formID"></param>
+        /// <param name="imagePath"></param>
+        public Application(int formID, string imagePath)
+            : this(formID, imagePath, 0, 0)
+        {
+        }
+
+        /// <summary>
         /// Adds an image to this application.  This is how sub types are built.  If position is -1, assumes append.
         /// otherwise inserts it at position.
         /// </summary>

@@ -1,6 +1,4 @@
 namespace Proxy_X.MealApplicationService {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class MealApplicationServiceClient : System.ServiceModel.ClientBase<Proxy_X.MealApplicationService.MealApplicationService>, Proxy_X.MealApplicationService.MealApplicationService {
         
         private System.ServiceModel.ClientBase<MealApplicationService>.BeginOperationDelegate onBeginGetStudentNamesDelegate;

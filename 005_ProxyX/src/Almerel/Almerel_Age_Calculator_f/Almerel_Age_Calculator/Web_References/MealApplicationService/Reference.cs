@@ -1,6 +1,4 @@
 namespace Proxy_X.MealApplicationService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class MealApplicationServiceClient : System.ServiceModel.ClientBase<Proxy_X.MealApplicationService.MealApplicationService>, Proxy_X.MealApplicationService.MealApplicationService {
         public void DeleteDistrictErrorsAsync(string username, string password, string districtID, System.Collections.ObjectModel.ObservableCollection<int> errorIDs, object userState) {
             if ((this.onBeginDeleteDistrictErrorsDelegate == null)) {
