@@ -14,6 +14,15 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Reduced = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Accepted = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Created = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Duplicate = 5,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -52,6 +61,21 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Database = 10,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MealApplication = 11,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Admin_PreProcessing = 12,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ValidationAuto = 13,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        INR = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Application = 15,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -101,6 +125,15 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Auditor = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WellnessAdmin = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotSet = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Home = 9,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -175,6 +208,30 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         KidServe = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Incentive_TITAN = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PasswordOnlyService = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NONE = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NE1 = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NE2 = 27,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MealViewer = 28,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EinsteinEducationFormManager = 29,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        WesTEDA = 30,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -195,6 +252,9 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AlphaNumeric = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Alphanumeric = 5,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -217,6 +277,9 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Titan = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        None = 2,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -448,6 +511,180 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Invalid_student_benefit_number = 56,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMemberMustHaveIncomeValue = 57,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveStudentNumber = 58,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveSigner = 59,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveSignerAndFosterAndStudentInfoHasZeroMembers = 60,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DuplicateStudentIDsNotAllowed = 61,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveIncome = 62,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentBenefitNumberNotAllowed = 63,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentBenefitNumberMustBeValid = 64,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BenefitMustBeValidForMatchingID = 65,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TransferredIsCreditValueMustBeFalse = 66,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustBeMarkedAsStudent = 67,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentWithoutAdultSignatureMessage = 68,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FosterWithoutAdultSignatureMessage = 69,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoValidationRequired = 70,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentStateMustBeNotEmpty = 71,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DoNotApplyMessage = 72,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotUsed_PhoneNumber1DidNotPassValidation = 73,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotUsed_PhoneNumber2DidNotPassValidation = 74,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PhoneNumber2DidNotPassValidation = 75,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustReportIncomeMinorStudentsAdultRole = 76,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        PhoneNumber1DidNotPassValidation = 77,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EitherNonFirstNameRequiredStudentNotMinorAndAdultWithoutSignature = 78,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FieldMustMatchPattern = 79,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MemberCountMustMatchIndividuals = 80,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IncomeMustNotExceedLimit = 81,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MustBeSigned = 82,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SSNRequired = 83,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentSpecialCircumstancesMustHaveIncome = 84,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentsMustHaveIncome = 85,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentUnearnedIncomeStreetMustBeOfDesignatedState = 86,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentIncomeFrequencyWeekly = 87,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentIncomeFrequencyWeeklyMemberCountMustBeZero = 88,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequiredOnlineOnly = 89,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        EmailRequired = 90,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequiredOnlineOnly_AdultSigner = 91,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentsMustHaveEmailIfAnyStudentHasEmail = 92,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentsCannotHaveEmailIfNoStudentsHasEmail = 93,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveSSN = 94,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveStudentInfoHasZeroMembers = 95,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentNoHouseholdIncomeFrequencyWeekly = 96,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveSSNIfAdultsAndAllOtherStudentsHaveSSN = 97,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveSSNIfAdultsAndAnyOtherStudentHasSSN = 98,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveValue = 99,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentShouldNotHaveValueIfFoster = 100,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentShouldNotHaveValueIfIncomeIsReported = 101,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentSocialSecurityNumberLengthMustBeFourIfAny = 102,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SignatureDateMustBeNotEmpty = 103,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveIncomeValue = 104,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentMustHaveIncomeValueOrHasNoIncome = 105,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        StudentsMustHaveIncomeValue = 106,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SSN = 107,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ConfirmedSSN = 108,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HouseHoldMemberCount = 109,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Signed = 110,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SignedDate = 111,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SignedFirstName = 112,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IncomeExists = 113,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IncomeAmountOutOfRange = 114,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -504,6 +741,60 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StudentsNoLongerReduced = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MiddleName = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserName = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Amount = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApplicationDate = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApprovalDate = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DissapprovalDate = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SLCApprovalDate = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BrokenRuleId = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IsApproved = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApplicationState = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Status = 27,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoLongerDirectlyCertified = 28,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoLongerOnVerification = 29,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoLongerFree = 30,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoLongerReduced = 31,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NumOfRows = 32,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        JobReceivedDate = 33,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AreaName = 34,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -515,6 +806,18 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Warning = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Error = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Issue = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Hold = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        High = 5,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -579,6 +882,90 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         DirectCertReduced = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Missing = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Verify = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DirectCertified = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DirectCertifiedReduced = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Void = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        POSNotConfirmed = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Free = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Reduced = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Incomplete = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        InExport = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotReported = 27,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeHomeless = 28,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeDcb = 29,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeMigrant = 30,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeRunaway = 31,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeMixed = 32,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoActionHeadStart = 33,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NoActionOverIncome = 34,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotInDatabase = 35,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FreeFoster = 36,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        New = 37,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Completed = 38,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BenefitApplication = 39,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        BenefitCompleted = 40,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Admin_Entry = 41,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Validation_Entry = 42,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        DCReduced = 43,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Pending = 44,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -655,6 +1042,51 @@ namespace Proxy_X.MealApplicationService {
 
         [System.Runtime.Serialization.EnumMemberAttribute()]
         IDoNotWishToApply = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FollowUp = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RoleAssignment = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Validation = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TaskSCPaper = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        TaskBenefitsPaper = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HouseholdResolve = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HouseholdEdits = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        CommunitySocialSecurityNumber = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HouseHoldMember = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Student = 27,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HouseHoldMemberCount = 28,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NotApplyTask = 29,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SelfDeclaredRaceEthnicity = 30,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SignatureDate = 31,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        SignatureLastName = 32,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -722,5 +1154,8 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         GeneralSigner = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AllowPresigner = 18,
     }
 }

@@ -555,7 +555,7 @@ namespace Validation.Tasks
         LoadNextStudent();
       }
       //Check to see if the maximum number of household members has been reached
-      else if (OriginalApplication.HouseHoldMembers.Count == Form.Groups.Count(g => g.GroupType == GroupTypes.HouseHoldMember))
+      else if (OriginalApplication.HouseHoldMembers.Count == Form.Groups.Count(g => g.GroupType == GroupTypes.HouseholdMember))
       {
         CustomDialog.Show("The maximum number of household members has been reached.", CustomDialog.Icons.Asterisk);
       }
@@ -565,7 +565,7 @@ namespace Validation.Tasks
         _currentStudent.IsDeleted = true;
         Application.Students.Add(_currentStudent);
 
-        var access = Form.Groups.Where(g => g.GroupType == GroupTypes.HouseHoldMember).FirstOrDefault(g => !OriginalApplication.HouseHoldMembers.Select(hhm => hhm.GroupID).Contains(g.ID)).ID;
+        var access = Form.Groups.Where(g => g.GroupType == GroupTypes.HouseholdMember).FirstOrDefault(g => !OriginalApplication.HouseHoldMembers.Select(hhm => hhm.GroupID).Contains(g.ID)).ID;
         var newHHM = indEditor.Individual.ConvertTo(access, States.Pending);
         OriginalApplication.HouseHoldMembers.Add(newHHM);
 

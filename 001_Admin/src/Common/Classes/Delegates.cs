@@ -76,7 +76,7 @@ namespace Admin.Wizards.OnlineApplication
             else
                 txtLanguage.Text = translation.Text;
 
-            lblDescription.Text = (translation != null && translation.GroupType != GroupTypes.application ? translation.GroupType.ToString() : String.Empty) + " " + description;
+            lblDescription.Text = (translation != null && translation.GroupType != GroupTypes.Application ? translation.GroupType.ToString() : String.Empty) + " " + description;
             System.Windows.Controls.ToolTipService.SetToolTip(lblDescription, "(" + english.GroupType.ToString() + ") " + description);
             txtEnglish.Text = english.Text;
 
@@ -250,11 +250,11 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
         public void Load()
         {
-            Group appGroup = Wizard.Bundle.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.application);
+            Group appGroup = Wizard.Bundle.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.Application);
 
             if (appGroup == null)
             {
-                appGroup = new Group() { GroupType = GroupTypes.application };
+                appGroup = new Group() { GroupType = GroupTypes.Application };
                 Wizard.Bundle.Form.Groups.Add(appGroup);
             }
 
@@ -283,10 +283,10 @@ namespace Admin.Wizards.OnlineApplication.Steps
         {
             try
             {
-                Group appGroup = Wizard.Bundle.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.application);
+                Group appGroup = Wizard.Bundle.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.Application);
 
                 if (appGroup == null)
-                    appGroup = new Group() { Name = "Application", GroupType = GroupTypes.application, GroupTypeID = (int)GroupTypes.application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
+                    appGroup = new Group() { Name = "Application", GroupType = GroupTypes.Application, GroupTypeID = (int)GroupTypes.Application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
 
                 Common.Classes.FormUtility.AddRemoveField(appGroup, FieldTypes.HHMembers, !(bool)chkHouseholdMemberCount.IsChecked, "Household Member Count", String.Empty, null);
                 Common.Classes.FormUtility.AddRemoveField(appGroup, FieldTypes.DateSigned, !(bool)chkDateSigned.IsChecked, "Date Signed", String.Empty, null);
@@ -371,11 +371,11 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
         public void Load()
         {
-            Group appGroup = Wizard.Bundle.Form.Groups.SingleOrDefault(g => g.GroupType == GroupTypes.application);
+            Group appGroup = Wizard.Bundle.Form.Groups.SingleOrDefault(g => g.GroupType == GroupTypes.Application);
 
             if (appGroup == null)
             {
-                appGroup = new Group() { Name = "Application", GroupType = GroupTypes.application, GroupTypeID = (int)GroupTypes.application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
+                appGroup = new Group() { Name = "Application", GroupType = GroupTypes.Application, GroupTypeID = (int)GroupTypes.Application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
                 Wizard.Bundle.Form.Groups.Add(appGroup);
             }
 
@@ -409,10 +409,10 @@ namespace Admin.Wizards.OnlineApplication.Steps
         {
             try
             {
-                Group appGroup = Wizard.Bundle.Form.Groups.SingleOrDefault(g => g.GroupType == GroupTypes.application);
+                Group appGroup = Wizard.Bundle.Form.Groups.SingleOrDefault(g => g.GroupType == GroupTypes.Application);
 
                 if (appGroup == null)
-                    appGroup = new Group() { Name = "Application", GroupType = GroupTypes.application, GroupTypeID = (int)GroupTypes.application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
+                    appGroup = new Group() { Name = "Application", GroupType = GroupTypes.Application, GroupTypeID = (int)GroupTypes.Application, Fields = new System.Collections.ObjectModel.ObservableCollection<Field>() };
 
                 List<FieldInput> fieldList = spAddress.Children.Cast<FieldInput>().ToList();
 

@@ -32,6 +32,12 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Eligibility = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ControlPanel = 8,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Unknown = 9,
     }
     
     /// <summary>
@@ -47,6 +53,9 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Online = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Scanner = 2,
     }
     
     /// <summary>
@@ -165,6 +174,45 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ExportDate = 14,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApplicationState = 15,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LoginId = 16,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        LoginIdComplete = 17,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        MiddleName = 18,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OperatorID = 19,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        OperatorIDComplete = 20,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        UserName = 21,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AdminActionDate = 22,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AdministratorApprovedDate = 23,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApplicationDate = 24,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ApprovalDate = 25,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AdministratorApproved = 26,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        AuthorApproved = 27,
     }
     
     /// <summary>

@@ -44,7 +44,7 @@ namespace Validation.Tasks
                 return;
             }
 
-            var group = this.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.StudentGroup);
+            var group = this.Form.Groups.FirstOrDefault(g => g.GroupType == GroupTypes.Student);
 
             if (group != null)
             {

@@ -128,7 +128,7 @@ namespace Validation
                             UpdatePreviousApplicationButtonState();
                         };
                     _taskList.Clear();
-                    if (form.Groups.FirstOrDefault(g => g.GroupTypeID == (int)MealApplicationService.GroupType.Student).HasField(MealApplicationService.FieldTypes.DidNotApply))
+                    if (form.Groups.FirstOrDefault(g => g.GroupTypeID == (int)MealApplicationService.GroupTypes.Student).HasField(MealApplicationService.FieldTypes.DidNotApply))
                         _taskList.Add(new NotApplyTask(form, _currentApp, updatedApp));
                     _taskList.Add(new SpecialCircumstances(form, _currentApp, updatedApp));
                     _taskList.Add(studentTask);

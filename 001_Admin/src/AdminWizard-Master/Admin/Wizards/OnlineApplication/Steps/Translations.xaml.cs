@@ -68,7 +68,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
             });
 
             ProcessGroups(GroupTypes.Application, language);
-            ProcessGroups(GroupTypes.Students, language);
+            ProcessGroups(GroupTypes.Student, language);
             ProcessGroups(GroupTypes.Household, language);
 
             Wizard.Bundle.FrequencyTypeTranslations.Where(t => t.Language == Languages.English).ToList().ForEach(t =>
@@ -97,7 +97,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                         spApplications.Children.Add(control);
                     });
                     break;
-                case GroupTypes.Students:
+                case GroupTypes.Student:
                     list.ToList().ForEach(t =>
                     {
                         TranslationControl control = new TranslationControl(t, Wizard.Bundle.FieldTypeTranslations.SingleOrDefault(ot => ot.Language != Languages.English && ot.Language == language && ot.Type == t.Type && ot.GroupType == t.GroupType));
