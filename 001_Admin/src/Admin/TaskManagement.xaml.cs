@@ -13,7 +13,8 @@ namespace Admin
 {
     public partial class TaskManagement : UserControl
     {
-        public static List<int> MandatoryTaskValues = new List<int> { (int)Statics.Tasks.AdditionalInfoRequired, (int)Statics.Tasks.SupportingDocumentationRequired, (int)Statics.Tasks.ValidTimeFramesRequired, (int)Statics.Tasks.FinalApprovalRequired, (int)Statics.Tasks.FinalDenialRequired, (int)Statics.Tasks.PreArchiveReviewRequired, (int)Statics.Tasks.DirectCertValidationReviewRequired, (int)Statics.Tasks.ArchiveRequired };
+        private enum MandatoryTasks { AdditionalInfoRequired, SupportingDocumentationRequired, ValidTimeFramesRequired, FinalApprovalRequired, FinalDenialRequired, PreArchiveReviewRequired, DirectCertValidationReviewRequired, ArchiveRequired }
+        public static List<int> MandatoryTaskValues = new List<int>();
 
         public TaskManagement()
         {
@@ -43,6 +44,7 @@ namespace Admin
                     if (args.Result != null)
                     {
                         spMainPaper.Children.Clear();
+                        MandatoryTaskValues = args.Result.Where(t => Enum.IsDefined(typeof(MandatoryTasks), (t.Description ?? string.Empty).Replace(" ", string.Empty))).Select(t => t.ID).ToList();
                         args.Result.OrderBy(t => t.Description).ToList().ForEach(t =>
                         {
                             TaskControl tc = new TaskControl(t, TaskControl.Modes.Paper);

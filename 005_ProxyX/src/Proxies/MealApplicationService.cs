@@ -966,6 +966,18 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Pending = 44,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        HARDHOMELESS = 45,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VERIFYMATCHAPP = 46,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VERIFYMATCHCC = 47,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        VERIFYMATCHREDUCE = 48,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1087,6 +1099,9 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         SignatureLastName = 32,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Omr = 33,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

@@ -83,17 +83,30 @@ namespace Scan
                 if (!dir.Exists)
                     return false;
 
+                _filenames = Files.GetImageFiles(dir);
+            }
+            
+            return isOk.HasValue && isOk.Value;
+        }
+
+        /// <summary>
+        /// The import's file selection, apart from the dialogs so that it loads without WPF.
+        /// </summary>
+        public static class Files
+        {
+            public static List<string> GetImageFiles(DirectoryInfo dir)
+            {
+                List<string> filenames = new List<string>();
                 VALID_FILE_TYPES.Split('|').ToList().ForEach(ext =>
                 {
                     FileInfo[] files = dir.GetFiles(ext);
                     foreach (FileInfo f in files)
                     {
-                        _filenames.Add(f.FullName);
+                        filenames.Add(f.FullName);
                     }
-                });                
+                });
+                return filenames;
             }
-            
-            return isOk.HasValue && isOk.Value;
         }
 
         private void Import()

@@ -374,7 +374,7 @@ namespace Scan
 
                 if (string.IsNullOrEmpty(_applicationID))
                 {
-                    var barcode = ScanUtility.Barcode.FindBarcode(e.Filename);
+                    var barcode = Barcode.FindBarcode(e.Filename);
 
                     if (barcode == null)
                     {
@@ -390,7 +390,7 @@ namespace Scan
                             appViewer.AddApplication(_currentApp);
                         }
                         else
-                            _currentApp.AddImage(e.Filename);
+                            _currentApp.AddImage(e.Filename, -1);
                     }
                     else
                     {
@@ -410,7 +410,7 @@ namespace Scan
                         appViewer.AddApplication(_currentApp);
                     }
                     else
-                        _currentApp.AddImage(e.Filename);
+                        _currentApp.AddImage(e.Filename, -1);
                 }
 
                 scanUtility.ImageCounter++;
@@ -505,7 +505,7 @@ namespace Scan
             Viewer.AutoZoom = AutoZoomMode.BestFit;
         }
 
-        private int ValidateBarcode(ScanUtility.Barcode barcode)
+        private int ValidateBarcode(Barcode barcode)
         {
             if (barcode == null)
                 return 0;
@@ -1195,7 +1195,7 @@ namespace Scan
 
         private void appViewer_UserAlteredAnApplication(object sender, ThumbnailEventArgs e)
         {
-            var barcode = ScanUtility.Barcode.FindBarcode(e.ImagePath);
+            var barcode = Barcode.FindBarcode(e.ImagePath);
 
             if (barcode == null)
                 e.Application.SetFormID(0);           

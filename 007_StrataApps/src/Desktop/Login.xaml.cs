@@ -7,6 +7,7 @@ using Admin.Classes;
 using Common.Classes;
 using Common.Controls;
 using Common.ErrorLogging;
+using MealApplications.Helpers;
 using Proxy_X;
 using Proxy_X.MealApplicationService;
 using MealApplicationService = Proxy_X.MealApplicationService;
@@ -97,6 +98,11 @@ namespace MealApplications
                 {
                     PopulateStatics(token);
                     ResetPassword(client, username, password, token.HasAcceptedEULA);
+                }
+                else if (token.Result == LoginResults.RequiresSystemAdmin)
+                {
+                    Statics.Username = username;
+                    Statics.Password = password;
                 }
                 else if (token.Result == LoginResults.NO_LICENSE)                    
                     txtError.Text = "No license found. Please contact Brightfield Software.";                    
@@ -202,7 +208,7 @@ namespace MealApplications
 
             if (string.IsNullOrEmpty(txtPassword.Password) || string.IsNullOrEmpty(txtUserName.Text))
             {
-                CustomDialog.Show("Please enter username and password", CustomDialog.Icons.WARNING);
+                CustomDialog.Show("Please enter username and password", CustomDialog.Icons.Warning);
                 return;
             }
 

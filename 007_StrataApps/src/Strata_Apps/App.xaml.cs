@@ -69,9 +69,9 @@ namespace MealApplications
 				UpdatesServiceClient client = Statics.UpdatesClient;
 				var binding = client.ChannelFactory.Endpoint.Binding;
 				binding.GetType().GetProperty("ReaderQuotas").SetValue(binding, System.Xml.XmlDictionaryReaderQuotas.Max, null);
-				if (!client.UpdateAvailable(String.Empty, String.Empty, Modules.Application, version)) return true;
+				if (!client.UpdateAvailable(String.Empty, String.Empty, Modules.Client, version)) return true;
 
-				byte[] buffer = client.GetUpdate(String.Empty, String.Empty, Modules.Application, version);
+				byte[] buffer = client.GetUpdate(String.Empty, String.Empty, Modules.Client, version);
 				using (var zip = ZipFile.Read(new MemoryStream(buffer)))
 				{
 					zip.Entries.ToList().ForEach(z =>

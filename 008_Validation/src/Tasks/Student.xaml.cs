@@ -12,6 +12,7 @@ using Proxy_X.MealApplicationService;
 using Validation.Classes;
 using Validation.Controls;
 using Application = Proxy_X.MealApplicationService.Application;
+using Income = Proxy_X.MealApplicationService.Income;
 
 namespace Validation.Tasks
 {

@@ -334,7 +334,7 @@ namespace Admin.Controls
         /// <param name="e">The <see cref="ImageViewer.ImageLoadedEventArgs"/> instance containing the event data.</param>
         private void ImageViewer_ImageLoaded(object sender, ImageLoadedEventArgs e)
         {
-            this.ImageViewer.CurrentZoomMode = global::ImageViewer.ImageViewer.ZoomMode.Width;
+            this.ImageViewer.CurrentZoomMode = global::ImageViewer.ImageViewer.ZoomMode.FitToWidth;
         }
 
         /// <summary>

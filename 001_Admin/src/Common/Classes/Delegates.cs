@@ -3,6 +3,7 @@ using System.Windows;
 using System.Collections.Generic;
 using System.Linq;
 using Proxy_X.MealApplicationService;
+using Admin.Wizards.OnlineApplication.UI;
 
 namespace Admin.Wizards.OnlineApplication
 {

@@ -189,7 +189,7 @@ namespace Proxy_X.MealApplicationService {
         
         private Modules CurrentModuleField;
         
-        private System.Collections.Generic.List<ExtendedData> DataField;
+        private System.Collections.ObjectModel.ObservableCollection<ExtendedData> DataField;
         
         private System.DateTime? DateSignedField;
         
@@ -437,7 +437,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<ExtendedData> Data {
+        public System.Collections.ObjectModel.ObservableCollection<ExtendedData> Data {
             get {
                 return this.DataField;
             }
@@ -1055,6 +1055,12 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class AuthenticationToken : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private System.Collections.ObjectModel.ObservableCollection<UserModule> ModulesField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<UserFunction> FunctionsField;
+        
+        private bool HasAcceptedEULAField;
+        
         private LoginResults ResultField;
         
         private bool EligibilityEnabledField;
@@ -1069,11 +1075,50 @@ namespace Proxy_X.MealApplicationService {
         
         private string UserIDField;
         
-        private string UserSettingsField;
+        private System.Collections.Generic.Dictionary<string, string> UserSettingsField;
         
         private string UsernameField;
         
         private System.Collections.ObjectModel.ObservableCollection<Year> YearsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<UserModule> Modules {
+            get {
+                return this.ModulesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ModulesField, value) != true)) {
+                    this.ModulesField = value;
+                    this.RaisePropertyChanged("Modules");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<UserFunction> Functions {
+            get {
+                return this.FunctionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FunctionsField, value) != true)) {
+                    this.FunctionsField = value;
+                    this.RaisePropertyChanged("Functions");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool HasAcceptedEULA {
+            get {
+                return this.HasAcceptedEULAField;
+            }
+            set {
+                if ((this.HasAcceptedEULAField.Equals(value) != true)) {
+                    this.HasAcceptedEULAField = value;
+                    this.RaisePropertyChanged("HasAcceptedEULA");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public LoginResults Result {
@@ -1167,7 +1212,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string UserSettings {
+        public System.Collections.Generic.Dictionary<string, string> UserSettings {
             get {
                 return this.UserSettingsField;
             }
@@ -1234,6 +1279,36 @@ namespace Proxy_X.MealApplicationService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class CustomWizardBundle : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Collections.Generic.Dictionary<FieldTypes, string> FieldsField;
+        
+        private System.Collections.Generic.Dictionary<ExportFactoryCustomValueTypes, string> CustomValuesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<FieldTypes, string> Fields {
+            get {
+                return this.FieldsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FieldsField, value) != true)) {
+                    this.FieldsField = value;
+                    this.RaisePropertyChanged("Fields");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.Dictionary<ExportFactoryCustomValueTypes, string> CustomValues {
+            get {
+                return this.CustomValuesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CustomValuesField, value) != true)) {
+                    this.CustomValuesField = value;
+                    this.RaisePropertyChanged("CustomValues");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -1339,6 +1414,36 @@ namespace Proxy_X.MealApplicationService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class EULA : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string TextField;
+        
+        private int IDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Text {
+            get {
+                return this.TextField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TextField, value) != true)) {
+                    this.TextField = value;
+                    this.RaisePropertyChanged("Text");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -1848,7 +1953,9 @@ namespace Proxy_X.MealApplicationService {
         
         private bool IsHomelessField;
         
-        private bool IsMarkedAsStudentField;
+        private bool? IsMarkedAsStudentField;
+        
+        private MealStatus MealStatusField;
         
         private bool IsMigrantField;
         
@@ -2055,7 +2162,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool IsMarkedAsStudent {
+        public bool? IsMarkedAsStudent {
             get {
                 return this.IsMarkedAsStudentField;
             }
@@ -2063,6 +2170,19 @@ namespace Proxy_X.MealApplicationService {
                 if ((this.IsMarkedAsStudentField.Equals(value) != true)) {
                     this.IsMarkedAsStudentField = value;
                     this.RaisePropertyChanged("IsMarkedAsStudent");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public MealStatus MealStatus {
+            get {
+                return this.MealStatusField;
+            }
+            set {
+                if ((this.MealStatusField.Equals(value) != true)) {
+                    this.MealStatusField = value;
+                    this.RaisePropertyChanged("MealStatus");
                 }
             }
         }
@@ -2257,7 +2377,7 @@ namespace Proxy_X.MealApplicationService {
         
         private int IDField;
         
-        private IntegrationConfiguration ConfigurationField;
+        private WebServiceConfig ConfigurationField;
         
         private string DisplayNameField;
         
@@ -2293,7 +2413,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public IntegrationConfiguration Configuration {
+        public WebServiceConfig Configuration {
             get {
                 return this.ConfigurationField;
             }
@@ -2525,6 +2645,8 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class License : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private System.DateTime LastSyncField;
+        
         private bool HasOnlineField;
         
         private bool HasOnlineMobileField;
@@ -2540,6 +2662,19 @@ namespace Proxy_X.MealApplicationService {
         private Resellers ResellerField;
         
         private int ScanLicensesField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime LastSync {
+            get {
+                return this.LastSyncField;
+            }
+            set {
+                if ((this.LastSyncField.Equals(value) != true)) {
+                    this.LastSyncField = value;
+                    this.RaisePropertyChanged("LastSync");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public bool HasOnline {
@@ -2990,6 +3125,36 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class OnlineSetting : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private Types TypeField;
+        
+        private string ValueField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Types Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -3004,6 +3169,156 @@ namespace Proxy_X.MealApplicationService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class OnlineWizardBundle : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private Form FormField;
+        
+        private bool ApplicationsExistField;
+        
+        private int MinimumHouseholdSlotsField;
+        
+        private int MinimumStudentSlotsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<int> OnlineLanguageIDsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<Task> OnlineTasksField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<RuleTranslation> RuleTranslationsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<OnlineTranslation> OnlineTranslationsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<FrequencyTypeTranslation> FrequencyTypeTranslationsField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<FieldTypeTranslation> FieldTypeTranslationsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Form Form {
+            get {
+                return this.FormField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FormField, value) != true)) {
+                    this.FormField = value;
+                    this.RaisePropertyChanged("Form");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool ApplicationsExist {
+            get {
+                return this.ApplicationsExistField;
+            }
+            set {
+                if ((this.ApplicationsExistField.Equals(value) != true)) {
+                    this.ApplicationsExistField = value;
+                    this.RaisePropertyChanged("ApplicationsExist");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MinimumHouseholdSlots {
+            get {
+                return this.MinimumHouseholdSlotsField;
+            }
+            set {
+                if ((this.MinimumHouseholdSlotsField.Equals(value) != true)) {
+                    this.MinimumHouseholdSlotsField = value;
+                    this.RaisePropertyChanged("MinimumHouseholdSlots");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int MinimumStudentSlots {
+            get {
+                return this.MinimumStudentSlotsField;
+            }
+            set {
+                if ((this.MinimumStudentSlotsField.Equals(value) != true)) {
+                    this.MinimumStudentSlotsField = value;
+                    this.RaisePropertyChanged("MinimumStudentSlots");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<int> OnlineLanguageIDs {
+            get {
+                return this.OnlineLanguageIDsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OnlineLanguageIDsField, value) != true)) {
+                    this.OnlineLanguageIDsField = value;
+                    this.RaisePropertyChanged("OnlineLanguageIDs");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<Task> OnlineTasks {
+            get {
+                return this.OnlineTasksField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OnlineTasksField, value) != true)) {
+                    this.OnlineTasksField = value;
+                    this.RaisePropertyChanged("OnlineTasks");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<RuleTranslation> RuleTranslations {
+            get {
+                return this.RuleTranslationsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RuleTranslationsField, value) != true)) {
+                    this.RuleTranslationsField = value;
+                    this.RaisePropertyChanged("RuleTranslations");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<OnlineTranslation> OnlineTranslations {
+            get {
+                return this.OnlineTranslationsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OnlineTranslationsField, value) != true)) {
+                    this.OnlineTranslationsField = value;
+                    this.RaisePropertyChanged("OnlineTranslations");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<FrequencyTypeTranslation> FrequencyTypeTranslations {
+            get {
+                return this.FrequencyTypeTranslationsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FrequencyTypeTranslationsField, value) != true)) {
+                    this.FrequencyTypeTranslationsField = value;
+                    this.RaisePropertyChanged("FrequencyTypeTranslations");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<FieldTypeTranslation> FieldTypeTranslations {
+            get {
+                return this.FieldTypeTranslationsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FieldTypeTranslationsField, value) != true)) {
+                    this.FieldTypeTranslationsField = value;
+                    this.RaisePropertyChanged("FieldTypeTranslations");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -3395,6 +3710,8 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class Scanner : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int IDField;
+        
         private int ApplicationsCountField;
         
         private string MachineField;
@@ -3404,6 +3721,19 @@ namespace Proxy_X.MealApplicationService {
         private int ScannersInUseField;
         
         private ScannerSettings SettingsField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ApplicationsCount {
@@ -3664,9 +3994,17 @@ namespace Proxy_X.MealApplicationService {
         
         private bool IsOnlineField;
         
-        private System.Collections.ObjectModel.ObservableCollection<Individual> StudentsField;
+        private System.Collections.ObjectModel.ObservableCollection<SearchResultStudent> StudentsField;
         
         private int YearIDField;
+        
+        private System.DateTime? ScanDateField;
+        
+        private System.DateTime? ValidationDateField;
+        
+        private string OperatorField;
+        
+        private System.DateTime? LastViewedField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ApplicationID {
@@ -3760,7 +4098,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.ObjectModel.ObservableCollection<Individual> Students {
+        public System.Collections.ObjectModel.ObservableCollection<SearchResultStudent> Students {
             get {
                 return this.StudentsField;
             }
@@ -3781,6 +4119,58 @@ namespace Proxy_X.MealApplicationService {
                 if ((this.YearIDField.Equals(value) != true)) {
                     this.YearIDField = value;
                     this.RaisePropertyChanged("YearID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? ScanDate {
+            get {
+                return this.ScanDateField;
+            }
+            set {
+                if ((this.ScanDateField.Equals(value) != true)) {
+                    this.ScanDateField = value;
+                    this.RaisePropertyChanged("ScanDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? ValidationDate {
+            get {
+                return this.ValidationDateField;
+            }
+            set {
+                if ((this.ValidationDateField.Equals(value) != true)) {
+                    this.ValidationDateField = value;
+                    this.RaisePropertyChanged("ValidationDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Operator {
+            get {
+                return this.OperatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OperatorField, value) != true)) {
+                    this.OperatorField = value;
+                    this.RaisePropertyChanged("Operator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? LastViewed {
+            get {
+                return this.LastViewedField;
+            }
+            set {
+                if ((this.LastViewedField.Equals(value) != true)) {
+                    this.LastViewedField = value;
+                    this.RaisePropertyChanged("LastViewed");
                 }
             }
         }
@@ -3904,6 +4294,96 @@ namespace Proxy_X.MealApplicationService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class StudentLookupRecord : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string SNField;
+        
+        private string BDField;
+        
+        private string FNField;
+        
+        private string LNField;
+        
+        private bool DCField;
+        
+        private bool OVField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string SN {
+            get {
+                return this.SNField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SNField, value) != true)) {
+                    this.SNField = value;
+                    this.RaisePropertyChanged("SN");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BD {
+            get {
+                return this.BDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BDField, value) != true)) {
+                    this.BDField = value;
+                    this.RaisePropertyChanged("BD");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FN {
+            get {
+                return this.FNField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FNField, value) != true)) {
+                    this.FNField = value;
+                    this.RaisePropertyChanged("FN");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LN {
+            get {
+                return this.LNField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LNField, value) != true)) {
+                    this.LNField = value;
+                    this.RaisePropertyChanged("LN");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool DC {
+            get {
+                return this.DCField;
+            }
+            set {
+                if ((this.DCField.Equals(value) != true)) {
+                    this.DCField = value;
+                    this.RaisePropertyChanged("DC");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool OV {
+            get {
+                return this.OVField;
+            }
+            set {
+                if ((this.OVField.Equals(value) != true)) {
+                    this.OVField = value;
+                    this.RaisePropertyChanged("OV");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -4065,10 +4545,104 @@ namespace Proxy_X.MealApplicationService {
         }
     }
     
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserFunction", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class UserFunction : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int FunctionIDField;
+        
+        private int UserIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FunctionID {
+            get {
+                return this.FunctionIDField;
+            }
+            set {
+                if ((this.FunctionIDField.Equals(value) != true)) {
+                    this.FunctionIDField = value;
+                    this.RaisePropertyChanged("FunctionID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int UserID {
+            get {
+                return this.UserIDField;
+            }
+            set {
+                if ((this.UserIDField.Equals(value) != true)) {
+                    this.UserIDField = value;
+                    this.RaisePropertyChanged("UserID");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="UserModule", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class UserModule : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int ModuleIDField;
+        
+        private int UserIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ModuleID {
+            get {
+                return this.ModuleIDField;
+            }
+            set {
+                if ((this.ModuleIDField.Equals(value) != true)) {
+                    this.ModuleIDField = value;
+                    this.RaisePropertyChanged("ModuleID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int UserID {
+            get {
+                return this.UserIDField;
+            }
+            set {
+                if ((this.UserIDField.Equals(value) != true)) {
+                    this.UserIDField = value;
+                    this.RaisePropertyChanged("UserID");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
     [System.Runtime.Serialization.DataContractAttribute(Name="User", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class User : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private System.Collections.ObjectModel.ObservableCollection<UserModule> UserModulesField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<UserFunction> UserFunctionsField;
         
         private int IDField;
         
@@ -4085,6 +4659,32 @@ namespace Proxy_X.MealApplicationService {
         private System.DateTime PasswordChangedField;
         
         private string UsernameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<UserModule> UserModules {
+            get {
+                return this.UserModulesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserModulesField, value) != true)) {
+                    this.UserModulesField = value;
+                    this.RaisePropertyChanged("UserModules");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<UserFunction> UserFunctions {
+            get {
+                return this.UserFunctionsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UserFunctionsField, value) != true)) {
+                    this.UserFunctionsField = value;
+                    this.RaisePropertyChanged("UserFunctions");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
@@ -4204,6 +4804,66 @@ namespace Proxy_X.MealApplicationService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class ValidationHistory : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int ApplicationIDField;
+        
+        private string BatchIDField;
+        
+        private System.DateTime StartTimeField;
+        
+        private System.DateTime EndTimeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ApplicationID {
+            get {
+                return this.ApplicationIDField;
+            }
+            set {
+                if ((this.ApplicationIDField.Equals(value) != true)) {
+                    this.ApplicationIDField = value;
+                    this.RaisePropertyChanged("ApplicationID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BatchID {
+            get {
+                return this.BatchIDField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BatchIDField, value) != true)) {
+                    this.BatchIDField = value;
+                    this.RaisePropertyChanged("BatchID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartTime {
+            get {
+                return this.StartTimeField;
+            }
+            set {
+                if ((this.StartTimeField.Equals(value) != true)) {
+                    this.StartTimeField = value;
+                    this.RaisePropertyChanged("StartTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndTime {
+            get {
+                return this.EndTimeField;
+            }
+            set {
+                if ((this.EndTimeField.Equals(value) != true)) {
+                    this.EndTimeField = value;
+                    this.RaisePropertyChanged("EndTime");
+                }
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -4853,7 +5513,7 @@ namespace Proxy_X.MealApplicationService {
         
         private FieldTypes IncomeFieldTypeField;
         
-        private decimal TotalField;
+        private decimal? TotalField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int? Cents {
@@ -4934,7 +5594,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal Total {
+        public decimal? Total {
             get {
                 return this.TotalField;
             }
@@ -5111,6 +5771,10 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class FieldTypeTranslation : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int FieldTypeIDField;
+        
+        private int GroupTypeIDField;
+        
         private GroupTypes GroupTypeField;
         
         private Languages LanguageField;
@@ -5118,6 +5782,32 @@ namespace Proxy_X.MealApplicationService {
         private string TextField;
         
         private FieldTypes TypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FieldTypeID {
+            get {
+                return this.FieldTypeIDField;
+            }
+            set {
+                if ((this.FieldTypeIDField.Equals(value) != true)) {
+                    this.FieldTypeIDField = value;
+                    this.RaisePropertyChanged("FieldTypeID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int GroupTypeID {
+            get {
+                return this.GroupTypeIDField;
+            }
+            set {
+                if ((this.GroupTypeIDField.Equals(value) != true)) {
+                    this.GroupTypeIDField = value;
+                    this.RaisePropertyChanged("GroupTypeID");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public GroupTypes GroupType {
@@ -5246,11 +5936,26 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class FrequencyTypeTranslation : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int FrequencyTypeIDField;
+        
         private FrequencyTypes FrequencyTypeField;
         
         private Languages LanguageField;
         
         private string TextField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FrequencyTypeID {
+            get {
+                return this.FrequencyTypeIDField;
+            }
+            set {
+                if ((this.FrequencyTypeIDField.Equals(value) != true)) {
+                    this.FrequencyTypeIDField = value;
+                    this.RaisePropertyChanged("FrequencyTypeID");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public FrequencyTypes FrequencyType {
@@ -5367,6 +6072,9 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AUTHENTICATOR_NEEDED,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        RequiresSystemAdmin,
         
     }
     
@@ -5550,12 +6258,20 @@ namespace Proxy_X.MealApplicationService {
         }
     }
     
-    [System.Runtime.Serialization.DataContractAttribute(Name="IntegrationConfiguration", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="WebServiceConfig", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    public partial class IntegrationConfiguration : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class WebServiceConfig : object, System.ComponentModel.INotifyPropertyChanged {
         
         private string AddressField;
+        
+        private string UsernameField;
+        
+        private string PasswordField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<string> DirectCertValuesField;
+        
+        private System.Collections.ObjectModel.ObservableCollection<BenefitTypeMapping> BenefitTypeMappingsField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Address {
@@ -5566,6 +6282,58 @@ namespace Proxy_X.MealApplicationService {
                 if ((object.ReferenceEquals(this.AddressField, value) != true)) {
                     this.AddressField = value;
                     this.RaisePropertyChanged("Address");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Username {
+            get {
+                return this.UsernameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UsernameField, value) != true)) {
+                    this.UsernameField = value;
+                    this.RaisePropertyChanged("Username");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Password {
+            get {
+                return this.PasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PasswordField, value) != true)) {
+                    this.PasswordField = value;
+                    this.RaisePropertyChanged("Password");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<string> DirectCertValues {
+            get {
+                return this.DirectCertValuesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DirectCertValuesField, value) != true)) {
+                    this.DirectCertValuesField = value;
+                    this.RaisePropertyChanged("DirectCertValues");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<BenefitTypeMapping> BenefitTypeMappings {
+            get {
+                return this.BenefitTypeMappingsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BenefitTypeMappingsField, value) != true)) {
+                    this.BenefitTypeMappingsField = value;
+                    this.RaisePropertyChanged("BenefitTypeMappings");
                 }
             }
         }
@@ -5662,6 +6430,141 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Labels,
         
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="SearchResultStudent", Namespace="http://schemas.datacontract.org/2004/07/MealApplications.Web.Classes")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public partial class SearchResultStudent : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int IDField;
+        
+        private string FirstNameField;
+        
+        private string LastNameField;
+        
+        private string BirthDateField;
+        
+        private string StudentNumberField;
+        
+        private string StatusField;
+        
+        private System.DateTime? ReleaseDateField;
+        
+        private States StateField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FirstName {
+            get {
+                return this.FirstNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FirstNameField, value) != true)) {
+                    this.FirstNameField = value;
+                    this.RaisePropertyChanged("FirstName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LastName {
+            get {
+                return this.LastNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LastNameField, value) != true)) {
+                    this.LastNameField = value;
+                    this.RaisePropertyChanged("LastName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BirthDate {
+            get {
+                return this.BirthDateField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BirthDateField, value) != true)) {
+                    this.BirthDateField = value;
+                    this.RaisePropertyChanged("BirthDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StudentNumber {
+            get {
+                return this.StudentNumberField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StudentNumberField, value) != true)) {
+                    this.StudentNumberField = value;
+                    this.RaisePropertyChanged("StudentNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? ReleaseDate {
+            get {
+                return this.ReleaseDateField;
+            }
+            set {
+                if ((this.ReleaseDateField.Equals(value) != true)) {
+                    this.ReleaseDateField = value;
+                    this.RaisePropertyChanged("ReleaseDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public States State {
+            get {
+                return this.StateField;
+            }
+            set {
+                if ((this.StateField.Equals(value) != true)) {
+                    this.StateField = value;
+                    this.RaisePropertyChanged("State");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
     }
     
 }

@@ -1621,6 +1621,9 @@ namespace Proxy_X.MealApplicationService {
         
         [EnumMemberAttribute()]
         StudentNetSelfEmployment = 485,
+        
+        [EnumMemberAttribute()]
+        KindergartenIsMarkingApplicationAsStudent = 486,
     }
     
     /// <summary>

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Data;
 using Common.Classes;
 using Proxy_X.MealApplicationService;
+using Income = Proxy_X.MealApplicationService.Income;
 
 #endregion Namespaces
 

@@ -13,6 +13,8 @@ using Common.Controls;
 using ImageViewer;
 using Validation.Classes;
 using Proxy_X.MealApplicationService;
+using Income = Common.Classes.Income;
+using Note = Proxy_X.MealApplicationService.Note;
 
 #endregion Namespaces
 

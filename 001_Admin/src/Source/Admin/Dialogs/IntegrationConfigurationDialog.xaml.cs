@@ -1,6 +1,5 @@
 #region
 
-using Admin.Helpers;
 using Common.Classes;
 using Common.Controls;
 using MahApps.Metro.Controls;
@@ -281,6 +280,8 @@ namespace Admin.Dialogs
             if (_isWebService)
             {
                 SelectedIntegration.IsWebService = true;
+                if (!string.IsNullOrEmpty(txtPassword.Password))
+                    SelectedIntegration.Configuration.Password = txtPassword.Password;
                 txtExportFilename.Text = string.Empty;
                 txtExportPath.Text = string.Empty;
             }

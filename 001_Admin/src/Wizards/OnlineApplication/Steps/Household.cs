@@ -12,6 +12,8 @@ namespace Admin.Wizards.OnlineApplication.Steps
     using Common.Classes;
     using Common.Controls;
 
+    using Admin.Wizards.OnlineApplication.UI;
+
     using Proxy_X.MealApplicationService;
 
     #endregion
@@ -265,7 +267,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                 return false;
             }
 
-            var selectionFieldY = Wizard.Bundle.Form.Groups.Where(group => !group.IsDeleted && group.GroupType == GroupTypes.Household).Max(group => group.Fields.Where(f => f.Zones.Count > 0).Max(f => f.Zones.Max(z => z.Y)));
+            var selectionFieldY = Wizard.Bundle.Form.Groups.Where(group => !group.IsDeleted && group.GroupType == GroupTypes.Household).SelectMany(group => group.Fields).SelectMany(f => f.Zones).Select(z => z.Y).DefaultIfEmpty(0).Max();
             var Y = selectionFieldY + 100 + 50 + 50;
 
             var width = 100;

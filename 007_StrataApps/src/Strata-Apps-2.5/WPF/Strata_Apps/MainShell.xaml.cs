@@ -69,7 +69,7 @@ namespace MealApplications
                 //Login Complete
                 switch (args.Results)
                 {
-                    case LoginResults.Success:
+                    case LoginResults.SUCCESS:
                         int daysLeft = (int)((DateTime.UtcNow).Subtract(Statics.License.LastSync).TotalDays);
                         if (!(Statics.License.IsEnabled && daysLeft < 10) || (!Statics.License.HasOnline && !Statics.License.HasScan)) // The client has not been able to sync in 10 days or the license is invalid.
                         {
@@ -86,7 +86,7 @@ namespace MealApplications
 
                                     client.SyncLicenseCompleted += (ss, sargs) =>
                                     {
-                                        CustomDialog.Show("Your license has been synced. Please try to log in again.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                                        CustomDialog.Show("Your license has been synced. Please try to log in again.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                                     };
 
                                     client.SyncLicenseAsync(u, p);
@@ -142,7 +142,7 @@ namespace MealApplications
         }
         void Statics_TimeoutExpired(object sender, EventArgs e)
         {
-            CustomDialog.Show("Your session has expired.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+            CustomDialog.Show("Your session has expired.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
 
             Statics.RaiseBusyRequested(false, string.Empty);
             Statics.IsDirty = false;

@@ -2,6 +2,7 @@ namespace MealApplications.Dialogs
 {
     using Common.Classes;
     using Common.Controls;
+    using MealApplications.Helpers;
     using System;
     using System.Linq;
     using System.Windows;

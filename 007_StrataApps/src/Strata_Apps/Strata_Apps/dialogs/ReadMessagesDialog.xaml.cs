@@ -193,11 +193,11 @@ namespace MealApplications.Dialogs
             {
                 CustomDialog dialog = new CustomDialog(
                     "Do you wish to mark this message read?",
-                    CustomDialog.Icons.QUESTION,
-                    CustomDialog.Buttons.YESNO);
+                    CustomDialog.Icons.Question,
+                    CustomDialog.Buttons.YesNo);
                 dialog.ShowDialog();
 
-                if (dialog.CustomDialogResult == CustomDialog.Result.YES)
+                if (dialog.CustomDialogResult == CustomDialog.Result.Yes)
                 {
                     currentMessage.IsRead = true;
 

@@ -120,9 +120,9 @@ namespace MealApplications.Dialogs
                         client.Close();
 
                         if (args.Result)
-                            CustomDialog.Show("Module update uploaded.", CustomDialog.Icons.INFO);
+                            CustomDialog.Show("Module update uploaded.", CustomDialog.Icons.Information);
                         else
-                            CustomDialog.Show("Failed to upload update.", CustomDialog.Icons.ERROR);
+                            CustomDialog.Show("Failed to upload update.", CustomDialog.Icons.Error);
 
                         this._selectedFile = null;
                         this.btnSave.IsEnabled = false;

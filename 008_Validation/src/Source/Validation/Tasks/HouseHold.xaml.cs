@@ -14,6 +14,7 @@ namespace Validation.Tasks
     using System.Windows.Controls;
     using System.Windows.Input;
     using Application = Proxy_X.MealApplicationService.Application;
+    using Income = Proxy_X.MealApplicationService.Income;
 
     /// <summary>
     /// Interaction logic for HouseHold.xaml

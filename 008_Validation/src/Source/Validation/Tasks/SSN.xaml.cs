@@ -6,6 +6,7 @@ using Common.Controls;
 using Proxy_X.MealApplicationService;
 using Validation.Classes;
 using Control = System.Windows.Controls.Control;
+using Application = Proxy_X.MealApplicationService.Application;
 
 namespace Validation.Tasks
 {

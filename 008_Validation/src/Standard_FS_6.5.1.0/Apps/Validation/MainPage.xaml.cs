@@ -12,7 +12,7 @@ using Validation.Controls;
 using Common.Controls;
 using Common.Classes;
 using System.Text;
-using MealApplicationService = Proxy.MealApplicationService;
+using MealApplicationService = Proxy_X.MealApplicationService;
 
 namespace Validation
 {
@@ -138,6 +138,7 @@ namespace Validation
                     _taskList.Add(new SSN(form, _currentApp, updatedApp));
                     _taskList.Add(new Address(form, _currentApp, updatedApp));
                     _taskList.Add(new AdditionalPrograms(form, _currentApp, updatedApp));
+                    _taskList.Add(new PFD(form, _currentApp, updatedApp));
                     _taskList.Add(new Signature(form, _currentApp, updatedApp));
                     _taskList.Add(new RaceEthnicity(form, _currentApp, updatedApp));
                     _taskList.Add(new Summary(form, _currentApp, updatedApp));

@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using Proxy_X.MealApplicationService;
 using Common.Classes;
 using System.Collections.ObjectModel;
+using Admin.Wizards.OnlineApplication.UI;
 
 namespace Admin.Wizards.OnlineApplication.Steps
 {

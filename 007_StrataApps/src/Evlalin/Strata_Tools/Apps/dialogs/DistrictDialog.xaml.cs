@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Text.RegularExpressions;
-using Admin = MealApplications.Admin;
+using Admin = Proxy_X.MealApplicationService;
 using Proxy = Proxy_X.MealApplicationService;
 using Common = Common.Classes;
 using Common.Controls;
@@ -121,13 +121,13 @@ namespace MealApplications.Dialogs
                 // validate emails
                 if (!Regex.IsMatch("admin@" + txtAdminUsername.Text, EMAIL_VALIDATION_PATTERN))
                 {
-                    CustomDialog.Show("User Name must be a valid Email Address.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                    CustomDialog.Show("User Name must be a valid Email Address.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                     return;
                 }
 
                 if (!Regex.IsMatch("service@" + txtServiceUsername.Text, EMAIL_VALIDATION_PATTERN))
                 {
-                    CustomDialog.Show("Service Name must be a valid Email Address.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                    CustomDialog.Show("Service Name must be a valid Email Address.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                     return;
                 }
 
@@ -162,7 +162,7 @@ namespace MealApplications.Dialogs
                         if (args.Result.Count == 0)
                         {
                             CustomDialog.Show("District created successfully. Their system is now available.",
-                                              CustomDialog.Icons.Info,
+                                              CustomDialog.Icons.Information,
                                               CustomDialog.Buttons.OK);
 
                             this.DialogResult = true;
@@ -170,7 +170,7 @@ namespace MealApplications.Dialogs
                         else
                         {
                             CustomDialog.Show("The following issues were encountered creating the district:" + Environment.NewLine + string.Join(Environment.NewLine, args.Result.ToArray()),
-                                              CustomDialog.Icons.Info,
+                                              CustomDialog.Icons.Information,
                                               CustomDialog.Buttons.OK);
                         }
                     }
@@ -198,8 +198,8 @@ namespace MealApplications.Dialogs
                 UserModules = new ObservableCollection<Proxy.UserModule>()
             };
 
-            user.UserModules.Add(new Proxy.UserModule() { ModuleID = (int)Admin.Modules.Administration });
-            user.UserModules.Add(new Proxy.UserModule() { ModuleID = (int)Admin.Modules.Reports });
+            user.UserModules.Add(new Proxy.UserModule() { ModuleID = (int)Admin.Modules.Admin });
+            user.UserModules.Add(new Proxy.UserModule() { ModuleID = (int)Admin.Modules.Validation });
             user.UserModules.Add(new Proxy.UserModule() { ModuleID = (int)Admin.Modules.Scan });
 
             user.UserFunctions = new ObservableCollection<Proxy.UserFunction>(Enum.GetValues(typeof(Proxy.AdminFunctions)).Cast<Proxy.AdminFunctions>().Where(f => (int)f > 0).Select(f => new Proxy.UserFunction() { FunctionID = (int)f }));
@@ -258,7 +258,7 @@ namespace MealApplications.Dialogs
 
                     if (args.Result)
                     {
-                        CustomDialog.Show("District saved successfully.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                        CustomDialog.Show("District saved successfully.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
 
                         this.DialogResult = true;
                     }
@@ -297,11 +297,11 @@ namespace MealApplications.Dialogs
 
                     if (args1.Result)
                     {
-                        CustomDialog.Show("District connection string updated successfully. ", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                        CustomDialog.Show("District connection string updated successfully. ", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                         this.DialogResult = true;
                     }
                     else
-                        CustomDialog.Show("Error updating district connection string.", CustomDialog.Icons.Info, CustomDialog.Buttons.OK);
+                        CustomDialog.Show("Error updating district connection string.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                 }
             };
 

@@ -28,7 +28,7 @@ namespace Admin.Wizards.CustomExport
         {
             get
             {
-                if (CustomValueType != ExportFactoryCustomValueTypes.UNKNOWN)
+                if (CustomValueType != ExportFactoryCustomValueTypes.None)
                     return CustomValueType.ToString().AddSpaces();
 
                 // Benefit fields, special circumstance fields, race fields, ethnicity fields and annual reason fields prefer the descriptive field name over the value of the enum field.
@@ -47,15 +47,15 @@ namespace Admin.Wizards.CustomExport
         {
             get
             {
-                if (CustomValueType != ExportFactoryCustomValueTypes.UNKNOWN)
+                if (CustomValueType != ExportFactoryCustomValueTypes.None)
                 {
                     switch (CustomValueType)
                     {
-                        case ExportFactoryCustomValueTypes.APPLICATION_ID: return "application_id";
-                        case ExportFactoryCustomValueTypes.BATCH_ID: return "batch_id";
-                        case ExportFactoryCustomValueTypes.SCAN_TIME: return "scan_time";
-                        case ExportFactoryCustomValueTypes.RELEASE_DATE: return "release_date";
-                        case ExportFactoryCustomValueTypes.VALIDATION_DATE: return "validation_date";
+                        case ExportFactoryCustomValueTypes.ApplicationId: return "application_id";
+                        case ExportFactoryCustomValueTypes.BatchId: return "batch_id";
+                        case ExportFactoryCustomValueTypes.ScanDate: return "scan_time";
+                        case ExportFactoryCustomValueTypes.ReleaseDate: return "release_date";
+                        case ExportFactoryCustomValueTypes.ValidationDate: return "validation_date";
 
                         default: throw new Exception("Unhandled ExportFactoryCustomValueType: " + CustomValueType);
                     }

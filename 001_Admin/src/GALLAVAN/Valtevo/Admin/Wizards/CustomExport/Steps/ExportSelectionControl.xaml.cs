@@ -88,12 +88,12 @@ namespace Admin.Wizards.CustomExport.Steps
             if (_booleanFields.Contains(selectedValue.FieldType))
             {
                 cbFormat.IsEnabled = true;
-                cbFormat.Items.Add(new ComboBoxItem{ Content = "1/0", Tag = ExportBooleans.ONE_ZERO, IsSelected = true});
-                cbFormat.Items.Add(new ComboBoxItem{ Content = "Y/N", Tag = ExportBooleans.YES_NO });
-                cbFormat.Items.Add(new ComboBoxItem{ Content = "True/False", Tag = ExportBooleans.TRUE_FALSE });
+                cbFormat.Items.Add(new ComboBoxItem{ Content = "1/0", Tag = ExportBooleans.OneOrZero, IsSelected = true});
+                cbFormat.Items.Add(new ComboBoxItem{ Content = "Y/N", Tag = ExportBooleans.YesOrNo });
+                cbFormat.Items.Add(new ComboBoxItem{ Content = "True/False", Tag = ExportBooleans.TrueOrFalse });
             }
             else
-                cbFormat.Items.Add(new ComboBoxItem {Content = "None", Tag = ExportBooleans.NONE, IsSelected = true});
+                cbFormat.Items.Add(new ComboBoxItem {Content = "None", Tag = ExportBooleans.None, IsSelected = true});
 
             txtDescription.Text = selectedValue.Name;
 
