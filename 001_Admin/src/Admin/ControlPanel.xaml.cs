@@ -53,7 +53,7 @@ namespace Admin
                         CanResetINRQueue();
                     }
                     else
-                        Common.Controls.CustomDialog.Show("There was an error getting settings.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.Ok);
+                        Common.Controls.CustomDialog.Show("There was an error getting settings.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.OK);
                 }
             };
             client.GetAllSettingsAsync(Statics.Username, Statics.Password);
@@ -180,7 +180,7 @@ namespace Admin
                                 Save(settings, new List<Proxy_X.MealApplicationService.States>());
                         }
                         else
-                            Common.Controls.CustomDialog.Show("There was an error getting Student States.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("There was an error getting Student States.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.OK);
                     }
                 };
                 client.GetCountOfStudentsNotExportedDueToAsync(Statics.Username, Statics.Password);
@@ -213,11 +213,11 @@ namespace Admin
 
                     if (args.Result)
                     {
-                        Common.Controls.CustomDialog.Show("Settings saved.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                        Common.Controls.CustomDialog.Show("Settings saved.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                         Statics.PopulateSettings();
                     }
                     else
-                        Common.Controls.CustomDialog.Show("There was an error saving settings.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.Ok);
+                        Common.Controls.CustomDialog.Show("There was an error saving settings.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.OK);
                 }
             };
             client.SaveSettingsAsync(Statics.Username, Statics.Password, new ObservableCollection<Proxy_X.MealApplicationService.Setting>(settings), new ObservableCollection<Proxy_X.MealApplicationService.States>(states), DateTimeOffset.Now);
@@ -272,11 +272,11 @@ namespace Admin
                         client.Close();
 
                         if (args.Result == null)
-                            Common.Controls.CustomDialog.Show("Failed to sync the license.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("Failed to sync the license.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.OK);
                         else
                         {
                             Statics.License = args.Result;
-                            Common.Controls.CustomDialog.Show("License has been synced successfully.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("License has been synced successfully.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                         }
                     }
                 };
@@ -333,12 +333,12 @@ namespace Admin
 
                         if (args.Result)
                         {
-                            Common.Controls.CustomDialog.Show("Process Queue is reset.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("Process Queue is reset.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                             btnResetINRQueue.Visibility = Visibility.Collapsed;
                             CanResetINRQueue();
                         }
                         else
-                            Common.Controls.CustomDialog.Show("Process Queue queue was not reset.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("Process Queue queue was not reset.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                     }
                 };
             client.ResetProcessQueueAsync(Statics.Username, Statics.Password);
@@ -371,9 +371,9 @@ namespace Admin
                     client.Close();
 
                     if (!args.Result)
-                        Common.Controls.CustomDialog.Show("Failed to clear Scan Licenses.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.Ok);
+                        Common.Controls.CustomDialog.Show("Failed to clear Scan Licenses.", Common.Controls.CustomDialog.Icons.Information, Common.Controls.CustomDialog.Buttons.OK);
                     else
-                        Common.Controls.CustomDialog.Show("Scan Licenses have been cleared successfully.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                        Common.Controls.CustomDialog.Show("Scan Licenses have been cleared successfully.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                 }
             };
             client.ClearScanLicensesAsync(Statics.Username, Statics.Password);
@@ -439,7 +439,7 @@ namespace Admin
                 }
                 else if (args.Result.Count == 0)
                 {
-                    Common.Controls.CustomDialog.Show("There are no integrations currently configured.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                    Common.Controls.CustomDialog.Show("There are no integrations currently configured.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                 }
                 else
                 {
@@ -452,7 +452,7 @@ namespace Admin
                             Statics.HandleError(args1.Error, "Failed to run export verify.");
                         }
                         else
-                            Common.Controls.CustomDialog.Show("Export Verify process complete.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.Ok);
+                            Common.Controls.CustomDialog.Show("Export Verify process complete.", Common.Controls.CustomDialog.Icons.Checkmark, Common.Controls.CustomDialog.Buttons.OK);
                     };
                     exClient.ExportVerifyAsync(Statics.Username, Statics.Password, new ObservableCollection<string>(args.Result.Select(i => i.UniqueID)));
                 }

@@ -58,7 +58,7 @@ namespace Admin
                 Navigate(btnControlPanel);
             else
             {
-                CustomDialog.Show("You do not currently have Admin functions, please contact an Administrator.", CustomDialog.Icons.Information, CustomDialog.Buttons.Ok);
+                CustomDialog.Show("You do not currently have Admin functions, please contact an Administrator.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                 Statics.RaiseUserRequestedHomePage();
             }
         }
@@ -89,7 +89,7 @@ namespace Admin
                 CustomDialog dlg = new CustomDialog("Are you sure you want to exit without saving changes.",
                     CustomDialog.Icons.Question, CustomDialog.Buttons.Confirm);
                 dlg.ShowDialog();
-                if (dlg.CustomDialogResult == CustomDialog.Result.Ok)
+                if (dlg.CustomDialogResult == CustomDialog.Result.OK)
                 {
                     Statics.IsDirty = false;
                     Navigate(sender);

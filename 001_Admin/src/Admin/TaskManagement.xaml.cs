@@ -53,7 +53,7 @@ namespace Admin
                         });
                     }
                     else
-                        CustomDialog.Show("Could not get tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.Ok);
+                        CustomDialog.Show("Could not get tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
                 }
             };
 
@@ -92,10 +92,10 @@ namespace Admin
                         if (args.Result)
                         {
                             Statics.PopulateTasks();
-                            CustomDialog.Show("Tasks and Rules saved successfully.", CustomDialog.Icons.Information, CustomDialog.Buttons.Ok);
+                            CustomDialog.Show("Tasks and Rules saved successfully.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                         }
                         else
-                            CustomDialog.Show("Could not save tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.Ok);
+                            CustomDialog.Show("Could not save tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
                     }
                 };
 

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using Common.Proxy_X.MealApplicationService;
-using Common.Utilities;
-using States = Common.Proxy_X.MealApplicationService.States;
-using FieldTypes = Common.Proxy_X.MealApplicationService.FieldTypes;
+using Proxy_X.MealApplicationService;
+using States = Proxy_X.MealApplicationService.States;
+using FieldTypes = Proxy_X.MealApplicationService.FieldTypes;
 
 namespace Common.Classes
 {

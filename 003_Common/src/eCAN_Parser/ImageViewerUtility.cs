@@ -52,7 +52,7 @@ namespace Common.Classes
             highlight.Height = highlight.Height / 8;
             highlight.Height = highlight.Height < 1 ? 1 : highlight.Height;
 
-            return new Highlight(highlight, Highlight.HighlightColors.HighlightRed);
+            return new Highlight(highlight, Highlight.HighlightColors.Red);
         }
 
         public static List<Highlight> CreateHighlightForField(Field field, Proxy_X.MealApplicationService.Application application, Individual individual, Point offset)
@@ -71,7 +71,7 @@ namespace Common.Classes
             var y = field.Zones.First().Y + offset.Y;
             var w = field.Zones.Last().X + field.Zones.Last().Width - field.Zones.First().X;
             var h = field.Zones.First().Height;
-            Highlight h1 = new Highlight(x, y, w, h, Highlight.HighlightColors.HighlightGreen);
+            Highlight h1 = new Highlight(x, y, w, h, Highlight.HighlightColors.Green);
 
             switch (field.FieldType.Type)
             {
@@ -96,7 +96,7 @@ namespace Common.Classes
                                 case 2: content = individual.BirthDate.Value.ToString("yy"); break;
                             }
 
-                            retVal.Add(new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.HighlightGreen)
+                            retVal.Add(new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.Green)
                             {
                                 Text = content,
                                 OverlayType = Highlight.OverlayTypes.Text,
@@ -180,8 +180,8 @@ namespace Common.Classes
 
                         if (z != null)
                         {
-                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.HighlightGreen);
-                            h1.OverlayType = Highlight.OverlayTypes.Mark;
+                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.Green);
+                            h1.OverlayType = Highlight.OverlayTypes.Circle;
                         }
                     }
                     break;
@@ -207,8 +207,8 @@ namespace Common.Classes
 
                         if (z != null)
                         {
-                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.HighlightGreen);
-                            h1.OverlayType = Highlight.OverlayTypes.Mark;
+                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.Green);
+                            h1.OverlayType = Highlight.OverlayTypes.Circle;
                         }
                     }
                     break;
@@ -234,8 +234,8 @@ namespace Common.Classes
 
                         if (z != null)
                         {
-                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.HighlightGreen);
-                            h1.OverlayType = Highlight.OverlayTypes.Mark;
+                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.Green);
+                            h1.OverlayType = Highlight.OverlayTypes.Circle;
                         }
                     }
                     break;
@@ -261,8 +261,8 @@ namespace Common.Classes
 
                         if (z != null)
                         {
-                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.HighlightGreen);
-                            h1.OverlayType = Highlight.OverlayTypes.Mark;
+                            h1 = new Highlight(z.X + offset.X, z.Y + offset.Y, z.Width, z.Height, Highlight.HighlightColors.Green);
+                            h1.OverlayType = Highlight.OverlayTypes.Circle;
                         }
                     }
                     break;

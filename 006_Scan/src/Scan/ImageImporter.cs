@@ -1,6 +1,7 @@
 using System.IO;
 using System.Windows;
 using ScanUtility;
+using PageDoneEventArgs = ScanUtility.PageDoneEventArgs;
 using Proxy_X;
 using System;
 using Common;

@@ -9,6 +9,7 @@ using System.Windows.Controls;
 using Common.Classes;
 using Proxy_X.MealApplicationService;
 using ScanUtility;
+using PageDoneEventArgs = ScanUtility.PageDoneEventArgs;
 using ThumbnailViewer;
 using System.IO;
 using System.Drawing;

@@ -8,6 +8,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Common.Classes;
 using Common.Controls;
+using ScanUtility;
 
 namespace Admin.Controls
 {
@@ -391,7 +392,7 @@ namespace Admin.Controls
             var ivd = new ImageViewerDialog(e.Filename);
             if (ivd.ShowDialog().HasValue)
             {
-                if (ivd.Result == ImageViewerDialog.Results.Attach)
+                if (ivd.Result == ImageViewerDialog.Results.Accept)
                 {
                     var Pages = new Dictionary<Int32, byte[]>();
                     Pages.Add(_application.Images.Count, ivd.Image);

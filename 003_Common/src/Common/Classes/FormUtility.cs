@@ -5,7 +5,7 @@ using System.Linq;
 using Proxy_X.MealApplicationService;
 
 namespace Common.Classes {
-    public class FormUtility {
+    public static class FormUtility {
         public static List<FieldTypes> ApplicationFieldTypes {
             get { return new List<FieldTypes> { FieldTypes.NSLPNameInfo, FieldTypes.ApplicationDateReceived, FieldTypes.ApplicationConfirmationNumber, FieldTypes.ApplicationStudentIncomeDollars, FieldTypes.ApplicationStudentIncomeCents, FieldTypes.ApplicationStudentIncomeFrequency, FieldTypes.HWFApplicationDate, FieldTypes.HWFApplicationDateCertified, FieldTypes.HWFApplicationDateNoAction, FieldTypes.ReceivedService, FieldTypes.ReceivedServiceLocation, FieldTypes.IsActive, FieldTypes.IsCertificationComplete, FieldTypes.IsEligible, FieldTypes.IsPreageApplication, FieldTypes.IsTitleIPreSchool, FieldTypes.IsVerificationComplete, FieldTypes.IsVoided, FieldTypes.IsVoidedReviewed, FieldTypes.DependentCount, FieldTypes.ReviewFlag, FieldTypes.ReviewOption, FieldTypes.ReapplicationStatus, FieldTypes.MailingAddressLine1, FieldTypes.MailingAddressLine2, FieldTypes.HoseholdContactEmail, FieldTypes.DeclinedToList, FieldTypes.PrimaryContactEmail, FieldTypes.BenefitAmount, FieldTypes.BenefitCaseNumber, FieldTypes.BenefitExpiration, FieldTypes.BenefitFrequency, FieldTypes.BenefitType, FieldTypes.MailingAddressCity, FieldTypes.PrimaryContactHome, FieldTypes.StreetAddressSameAsCheckbox, FieldTypes.EthnicityName, FieldTypes.IsHispanic, FieldTypes.PrimaryContactWork, FieldTypes.PrimaryContactCell, FieldTypes.StreetAddressLine1, FieldTypes.StreetAddressLine2, FieldTypes.RaceName, FieldTypes.RaceName1, FieldTypes.RaceName2, FieldTypes.RaceName3, FieldTypes.RaceName4, FieldTypes.RaceName5, FieldTypes.RaceName6, FieldTypes.RaceName7, FieldTypes.RaceName8, FieldTypes.HouseholdMemberCount, FieldTypes.SignatureSignerName, FieldTypes.SignatureSignedDate, FieldTypes.HomelessFocusRunaway, FieldTypes.HomelessMigrant, FieldTypes.HomelessRunaway, FieldTypes.StudentPreappLunchStatus, FieldTypes.StudentSchoolLunchStatusOverride, FieldTypes.GuardianGoverness, FieldTypes.GuardianLegal, FieldTypes.ApplicationNote, FieldTypes.MailingAddressState, FieldTypes.MailingAddressZip, FieldTypes.StudentCount };
             }
@@ -76,18 +76,18 @@ namespace Common.Classes {
             return new Field { Name = name, FieldTypeID = fieldTypeID, Zones = new System.Collections.ObjectModel.ObservableCollection<Zone>() };
         }
 
-        public static bool HasField(Group group, FieldTypes type) {
+        public static bool HasField(this Group group, FieldTypes type) {
             return group.Fields.Exists(f => f.FieldTypeID == (int)type && !f.IsDeleted);
         }
 
-        public static Field GetField(Form form, FieldTypes fieldType) {
+        public static Field GetField(this Form form, FieldTypes fieldType) {
             var field = form.Groups.SelectMany(g => g.Fields).FirstOrDefault(f => f.FieldTypeID == (int)fieldType);
             if (field != null && field.BrokenRules == null)
                 field.BrokenRules = new System.Collections.ObjectModel.ObservableCollection<BrokenRuleLite>();
             return field;
         }
 
-        public static Field GetField(Group group, FieldTypes fieldType) {
+        public static Field GetField(this Group group, FieldTypes fieldType) {
             var field = group.Fields.FirstOrDefault(f => f.FieldTypeID == (int)fieldType);
             if (field != null && field.BrokenRules == null)
                 field.BrokenRules = new System.Collections.ObjectModel.ObservableCollection<BrokenRuleLite>();
@@ -101,7 +101,7 @@ namespace Common.Classes {
             return field;
         }
 
-        public static List<Field> GetFields(Group group, List<FieldTypes> fieldTypes) {
+        public static List<Field> GetFields(this Group group, List<FieldTypes> fieldTypes) {
             var fields = group.Fields.Where(f => fieldTypes.Contains((FieldTypes)f.FieldTypeID)).ToList();
             fields.Where(f => f.BrokenRules == null).ToList().ForEach(f => f.BrokenRules = new System.Collections.ObjectModel.ObservableCollection<BrokenRuleLite>());
             return fields;
@@ -121,7 +121,7 @@ namespace Common.Classes {
             }
         }
 
-        public static void AddRemoveField(Group group, FieldTypes type, bool remove, string name, string defaultValue, Zone zone) {
+        public static void AddRemoveField(Group group, FieldTypes type, bool remove, string name, string defaultValue, Zone zone = null) {
             if (remove) {
                 RemoveField(group, type);
 

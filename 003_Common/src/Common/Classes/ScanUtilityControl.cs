@@ -1,5 +1,6 @@
 using System;
 using Proxy_X.MealApplicationService;
+using ScanUtility;
 
 namespace Common.Classes
 {
@@ -19,7 +20,7 @@ namespace Common.Classes
             _scanUtility.PageDone += (s, args) =>
             {
                 if (PageDone != null)
-                    PageDone(this, new PageDoneEventArgs(args.Filename));
+                    PageDone(this, args);
             };
             _scanUtility.InitializeDevice();
         }

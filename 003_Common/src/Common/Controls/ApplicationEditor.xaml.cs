@@ -8,9 +8,11 @@ using System.Windows.Input;
 using ImageViewer;
 using Proxy_X.MealApplicationService;
 using Common.Classes;
+using ScanUtility;
 using Application = Proxy_X.MealApplicationService.Application;
 using Image = Proxy_X.MealApplicationService.Image;
 using Note = Proxy_X.MealApplicationService.Note;
+using Income = Proxy_X.MealApplicationService.Income;
 
 namespace Common.Controls
 {
@@ -227,11 +229,11 @@ namespace Common.Controls
 
         private void CheckAvailableSlots()
         {
-            var studentSlots = _form.Groups.Count(g => g.GroupType == GroupTypes.Student_Income);
+            var studentSlots = _form.Groups.Count(g => g.GroupType == GroupTypes.Student);
             if (_application.Students.Count == studentSlots)
                 btnAddStudent.IsEnabled = false;
 
-            var hhmSlots = _form.Groups.Count(g => g.GroupType == GroupTypes.Household_Member);
+            var hhmSlots = _form.Groups.Count(g => g.GroupType == GroupTypes.HouseholdMember);
             if (_application.HouseHoldMembers.Count == hhmSlots)
                 btnAddHouseholdMember.IsEnabled = false;
         }
@@ -477,9 +479,9 @@ namespace Common.Controls
                         return;
                     }
 
-                    if (_form.Groups.Count(g => g.GroupType == GroupTypes.Household_Member) == _application.HouseHoldMembers.Count)
+                    if (_form.Groups.Count(g => g.GroupType == GroupTypes.HouseholdMember) == _application.HouseHoldMembers.Count)
                     {
-                        if (_form.Groups.First(g => g.GroupType == GroupTypes.Student_Income).HasField(FieldTypes.Student_Student_Indicator))
+                        if (_form.Groups.First(g => g.GroupType == GroupTypes.Student).HasField(FieldTypes.Student_Student_Indicator))
                         {
                             var cd = new CustomDialog(
                                 "There are no more slots for household members. Do you wish to mark this student as 'Not a Student'? This operation cannot be undone.",
@@ -504,7 +506,7 @@ namespace Common.Controls
 
                     var usedGroupIDs = _application.HouseHoldMembers.Select(h => h.GroupID);
                     var groupID = _form.Groups
-                        .Where(g => g.GroupType == GroupTypes.Household_Member && !usedGroupIDs.Contains(g.ID))
+                        .Where(g => g.GroupType == GroupTypes.HouseholdMember && !usedGroupIDs.Contains(g.ID))
                         .OrderBy(g => g.ID)
                         .Select(g => g.ID)
                         .FirstOrDefault();
@@ -529,7 +531,7 @@ namespace Common.Controls
                 }
                 else
                 {
-                    if (_form.Groups.Count(g => g.GroupType == GroupTypes.Student_Income) == _application.Students.Count)
+                    if (_form.Groups.Count(g => g.GroupType == GroupTypes.Student) == _application.Students.Count)
                     {
                         CustomDialog.Show(
                             "There are no more available student slots.",
@@ -540,7 +542,7 @@ namespace Common.Controls
 
                     var usedGroupIDs = _application.Students.Select(s => s.GroupID);
                     var groupID = _form.Groups
-                        .Where(g => g.GroupType == GroupTypes.Student_Income && !usedGroupIDs.Contains(g.ID))
+                        .Where(g => g.GroupType == GroupTypes.Student && !usedGroupIDs.Contains(g.ID))
                         .OrderBy(g => g.ID)
                         .Select(g => g.ID)
                         .FirstOrDefault();
@@ -705,8 +707,8 @@ namespace Common.Controls
             _form.Groups.ToList().ForEach(g =>
             {
                 var showGroup = g.GroupType == GroupTypes.Application ||
-                    (g.GroupType == GroupTypes.Student_Income && _application.Students.Where(s => !s.IsDeleted).Select(s => s.GroupID).Contains(g.ID)) ||
-                    (g.GroupType == GroupTypes.Household_Member && _application.HouseHoldMembers.Where(hhm => !hhm.IsDeleted).Select(hhm => hhm.GroupID).Contains(g.ID));
+                    (g.GroupType == GroupTypes.Student && _application.Students.Where(s => !s.IsDeleted).Select(s => s.GroupID).Contains(g.ID)) ||
+                    (g.GroupType == GroupTypes.HouseholdMember && _application.HouseHoldMembers.Where(hhm => !hhm.IsDeleted).Select(hhm => hhm.GroupID).Contains(g.ID));
 
                 if (showGroup)
                 {
@@ -718,7 +720,7 @@ namespace Common.Controls
                         f.Zones.ToList().ForEach(z =>
                         {
                             //assume nothing, show as no highlight for regular analysts
-                            Highlight.HighlightColors c = Highlight.HighlightColors.None;
+                            Highlight.HighlightColors c = Highlight.HighlightColors.Transparent;
 
                             if (_mode == Modes.Validation && student != null)
                                 c = Highlight.HighlightColors.Yellow;
@@ -975,8 +977,8 @@ namespace Common.Controls
             if (hhCount == 0)
                 return true;
 
-            var firstNameExists = _form.Groups.First(g => g.GroupTypeID == (int)GroupTypes.Household_Member).HasField(FieldTypes.Member_First_Name);
-            var lastNameExists = _form.Groups.First(g => g.GroupTypeID == (int)GroupTypes.Household_Member).HasField(FieldTypes.Member_Last_Name);
+            var firstNameExists = _form.Groups.First(g => g.GroupTypeID == (int)GroupTypes.HouseholdMember).HasField(FieldTypes.Member_First_Name);
+            var lastNameExists = _form.Groups.First(g => g.GroupTypeID == (int)GroupTypes.HouseholdMember).HasField(FieldTypes.Member_Last_Name);
             var anyNamesMissing = _application.HouseHoldMembers
                 .Where(hhm => !hhm.IsDeleted)
                 .Exists(hhm =>
@@ -1128,7 +1130,7 @@ namespace Common.Controls
         void AddStudent()
         {
             var group = _form.Groups
-                .Where(g => g.GroupType == GroupTypes.Student_Income)
+                .Where(g => g.GroupType == GroupTypes.Student)
                 .OrderBy(_ => _.ID)
                 .FirstOrDefault(g => !_application.Students.Select(s => s.GroupID).Contains(g.ID));
             if (group == null) return;
@@ -1164,7 +1166,7 @@ namespace Common.Controls
         void AddHouseholdMember()
         {
             var group = _form.Groups
-                .Where(g => g.GroupType == GroupTypes.Household_Member)
+                .Where(g => g.GroupType == GroupTypes.HouseholdMember)
                 .OrderBy(_ => _.ID)
                 .FirstOrDefault(g => !_application.HouseHoldMembers.Select(s => s.GroupID).Contains(g.ID));
 

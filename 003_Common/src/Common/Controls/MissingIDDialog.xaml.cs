@@ -149,7 +149,7 @@ namespace Common.Controls
                         }
                     }
                 };
-                proxy.UpdateMissingIDAsync(Statics.Username, Statics.Password, student, Statics.UserID, DateTimeOffset.Now);
+                proxy.UpdateMissingIDAsync(Statics.Username, Statics.Password, student, Convert.ToInt32(Statics.UserID), DateTimeOffset.Now);
             }
         }
         #endregion

@@ -3,6 +3,13 @@ namespace Proxy_X.MealApplicationService {
     
     public partial class MealApplicationServiceClient {
         
+        public MealApplicationServiceClient() {
+        }
+        
+        public MealApplicationServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
         public event System.EventHandler<GetStudentNamesCompletedEventArgs> GetStudentNamesCompleted;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> UnlockApplicationCompleted;

@@ -1265,6 +1265,36 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class BenefitType : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string DescriptionField;
+        
+        private FieldTypes FieldTypeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public FieldTypes FieldType {
+            get {
+                return this.FieldTypeField;
+            }
+            set {
+                if ((this.FieldTypeField.Equals(value) != true)) {
+                    this.FieldTypeField = value;
+                    this.RaisePropertyChanged("FieldType");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -2994,6 +3024,16 @@ namespace Proxy_X.MealApplicationService {
         
         private int GroupIDField;
         
+        private int FormIDField;
+        
+        private string StudentNumberField;
+        
+        private string FirstNameField;
+        
+        private string LastNameField;
+        
+        private System.DateTime? BirthDateField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ApplicationID {
             get {
@@ -3016,6 +3056,71 @@ namespace Proxy_X.MealApplicationService {
                 if ((this.GroupIDField.Equals(value) != true)) {
                     this.GroupIDField = value;
                     this.RaisePropertyChanged("GroupID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int FormID {
+            get {
+                return this.FormIDField;
+            }
+            set {
+                if ((this.FormIDField.Equals(value) != true)) {
+                    this.FormIDField = value;
+                    this.RaisePropertyChanged("FormID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StudentNumber {
+            get {
+                return this.StudentNumberField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StudentNumberField, value) != true)) {
+                    this.StudentNumberField = value;
+                    this.RaisePropertyChanged("StudentNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FirstName {
+            get {
+                return this.FirstNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FirstNameField, value) != true)) {
+                    this.FirstNameField = value;
+                    this.RaisePropertyChanged("FirstName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string LastName {
+            get {
+                return this.LastNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LastNameField, value) != true)) {
+                    this.LastNameField = value;
+                    this.RaisePropertyChanged("LastName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime? BirthDate {
+            get {
+                return this.BirthDateField;
+            }
+            set {
+                if ((this.BirthDateField.Equals(value) != true)) {
+                    this.BirthDateField = value;
+                    this.RaisePropertyChanged("BirthDate");
                 }
             }
         }
@@ -3190,6 +3295,8 @@ namespace Proxy_X.MealApplicationService {
         
         private System.Collections.ObjectModel.ObservableCollection<FieldTypeTranslation> FieldTypeTranslationsField;
         
+        private System.Collections.ObjectModel.ObservableCollection<string> BenefitBlackListField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public Form Form {
             get {
@@ -3316,6 +3423,19 @@ namespace Proxy_X.MealApplicationService {
                 if ((object.ReferenceEquals(this.FieldTypeTranslationsField, value) != true)) {
                     this.FieldTypeTranslationsField = value;
                     this.RaisePropertyChanged("FieldTypeTranslations");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<string> BenefitBlackList {
+            get {
+                return this.BenefitBlackListField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BenefitBlackListField, value) != true)) {
+                    this.BenefitBlackListField = value;
+                    this.RaisePropertyChanged("BenefitBlackList");
                 }
             }
         }
@@ -4307,6 +4427,14 @@ namespace Proxy_X.MealApplicationService {
         
         private bool OVField;
         
+        private bool DCRField;
+        
+        private MealStatus MSField;
+        
+        private string HIField;
+        
+        private string DIField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SN {
             get {
@@ -4381,6 +4509,58 @@ namespace Proxy_X.MealApplicationService {
                 if ((this.OVField.Equals(value) != true)) {
                     this.OVField = value;
                     this.RaisePropertyChanged("OV");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool DCR {
+            get {
+                return this.DCRField;
+            }
+            set {
+                if ((this.DCRField.Equals(value) != true)) {
+                    this.DCRField = value;
+                    this.RaisePropertyChanged("DCR");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public MealStatus MS {
+            get {
+                return this.MSField;
+            }
+            set {
+                if ((this.MSField.Equals(value) != true)) {
+                    this.MSField = value;
+                    this.RaisePropertyChanged("MS");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HI {
+            get {
+                return this.HIField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HIField, value) != true)) {
+                    this.HIField = value;
+                    this.RaisePropertyChanged("HI");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DI {
+            get {
+                return this.DIField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DIField, value) != true)) {
+                    this.DIField = value;
+                    this.RaisePropertyChanged("DI");
                 }
             }
         }
@@ -4955,6 +5135,36 @@ namespace Proxy_X.MealApplicationService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     public partial class eTritionBenefitTypeMapping : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private int IDField;
+        
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ID {
+            get {
+                return this.IDField;
+            }
+            set {
+                if ((this.IDField.Equals(value) != true)) {
+                    this.IDField = value;
+                    this.RaisePropertyChanged("ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -4990,7 +5200,7 @@ namespace Proxy_X.MealApplicationService {
         
         private System.Collections.ObjectModel.ObservableCollection<BrokenRuleLite> BrokenRulesField;
         
-        private System.Collections.Generic.List<Zone> ZonesField;
+        private System.Collections.ObjectModel.ObservableCollection<Zone> ZonesField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ID {
@@ -5084,7 +5294,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<Zone> Zones {
+        public System.Collections.ObjectModel.ObservableCollection<Zone> Zones {
             get {
                 return this.ZonesField;
             }

@@ -62,7 +62,7 @@ namespace Admin
             Statics.RaiseBusyRequested(false, string.Empty);
             if (Statics.StudentLookup == null || Statics.StudentLookup.Count == 0)
             {
-                CustomDialog.Show("There are no students in the student lookup. Please contact Contoso support for assistance.", CustomDialog.Icons.Warn, CustomDialog.Buttons.OK);
+                CustomDialog.Show("There are no students in the student lookup. Please contact Contoso support for assistance.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
                 this.IsEnabled = false;
             }
             else
@@ -177,7 +177,7 @@ namespace Admin
 			{
 				if (showCountDisplay)
 				{
-					CustomDialog cd = new CustomDialog("Please select search criteria.", CustomDialog.Icons.Warn, CustomDialog.Buttons.OK);
+					CustomDialog cd = new CustomDialog("Please select search criteria.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
 					cd.ShowDialog();
 					this.Focus();
 					return;
@@ -518,7 +518,7 @@ namespace Admin
 
 				if (hasStudents)
 				{
-                    _appEditor.Load(form, applicationID, Common.Controls.ApplicationEditor.Modes.AdministratorView);
+                    _appEditor.Load(form, applicationID, Common.Controls.ApplicationEditor.Modes.Admin);
 					LayoutRoot.Children.Add(_appEditor);
 				}
 				else
@@ -616,7 +616,7 @@ namespace Admin
 						client.Close();
 
 						if (args1.Result != appIDs.Count)
-							CustomDialog.Show("Some applications were not deleted. This is most likely due to the fact that they were locked.", CustomDialog.Icons.Warn, CustomDialog.Buttons.OK);
+							CustomDialog.Show("Some applications were not deleted. This is most likely due to the fact that they were locked.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
 
 						Search(_currentSearchType, true);
 					}
@@ -712,7 +712,7 @@ namespace Admin
 					if (!args1.Result)
 					{
                         string msg = "Some applications in the batch were not deleted. This is most likely due to the fact that they were locked or "+ Environment.NewLine+"there were students in the state of InTransmission, Exported or ExportVerify.";
-                        CustomDialog.Show(msg, CustomDialog.Icons.Warn, CustomDialog.Buttons.OK);
+                        CustomDialog.Show(msg, CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
 					}
 
 					Search(_currentSearchType, true);

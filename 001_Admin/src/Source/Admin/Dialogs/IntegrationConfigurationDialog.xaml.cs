@@ -96,7 +96,7 @@ namespace Admin.Dialogs
 
                         ChangeMode(Modes.None);
                     }
-                    else CustomDialog.Show("There was an error getting the POS integrations.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                    else CustomDialog.Show("There was an error getting the POS integrations.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                 };
             proxy.GetAllIntegrationsAsync(Statics.Username, Statics.Password);
         }
@@ -177,7 +177,7 @@ namespace Admin.Dialogs
             IEnumerable<string> duplicateIDs = _integrations.GroupBy(x => x.UniqueID.ToUpper()).Where(g => g.Count() > 1).Select(g => g.Key);
             if (duplicateIDs.Count() > 0)
             {
-                CustomDialog.Show("Unique ID is already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                CustomDialog.Show("Unique ID is already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                 return false;
             }
 
@@ -185,7 +185,7 @@ namespace Admin.Dialogs
             IEnumerable<string> duplicateNames = _integrations.GroupBy(x => x.DisplayName.ToUpper()).Where(g => g.Count() > 1).Select(g => g.Key);
             if (duplicateNames.Count() > 0)
             {
-                CustomDialog.Show("Display name is already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                CustomDialog.Show("Display name is already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                 return false;
             }
 
@@ -197,7 +197,7 @@ namespace Admin.Dialogs
 
             if (duplicateFiles.Count() > 0)
             {
-                CustomDialog.Show("File Path and File Name already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                CustomDialog.Show("File Path and File Name already in use.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                 return false;
             }
 
@@ -229,17 +229,17 @@ namespace Admin.Dialogs
                         GetAllIntegrations();
                         if (args.Result > 0 && integration.IsDeleted)
                         {
-                            CustomDialog.Show("Integration deleted successfully.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                            CustomDialog.Show("Integration deleted successfully.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                             ChangeMode(Modes.None);
 
                         }
                         else if (args.Result > 0)
                         {
-                            CustomDialog.Show("Integration saved successfully.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                            CustomDialog.Show("Integration saved successfully.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                             integration.ID = args.Result;
                             ChangeMode(Modes.None);
                         }
-                        else CustomDialog.Show("Integration failed to save.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                        else CustomDialog.Show("Integration failed to save.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                     };
                 proxy.SaveIntegrationAsync(Statics.Username, Statics.Password, integration);
             }
@@ -288,7 +288,7 @@ namespace Admin.Dialogs
 
             if (string.IsNullOrEmpty(txtDisplayName.Text))
             {
-                CustomDialog.Show("Please enter a unique name for this Integration.", CustomDialog.Icons.Info, CustomDialog.Buttons.Ok);
+                CustomDialog.Show("Please enter a unique name for this Integration.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                 return;
             }
 
@@ -452,8 +452,8 @@ namespace Admin.Dialogs
 
                     proxy.Close();
                     if (string.IsNullOrEmpty(args1.Result))
-                        CustomDialog.Show("Student update flag is now set.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
-                    else CustomDialog.Show(args1.Result, CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                        CustomDialog.Show("Student update flag is now set.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
+                    else CustomDialog.Show(args1.Result, CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                 };
             proxy.SetRunUpdateFlagAsync(Statics.Username, Statics.Password, SelectedIntegration.ID, true);
         }
@@ -485,14 +485,14 @@ namespace Admin.Dialogs
                     else
                     {
                         if (args.Result.Count == 0)
-                            CustomDialog.Show("There are no Benefits Types on the forms.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.Ok);
+                            CustomDialog.Show("There are no Benefits Types on the forms.", CustomDialog.Icons.Exclamation, CustomDialog.Buttons.OK);
                         else
                         {
                             // give a warning and bail out if the POSID is 1 or 2 and the web service configuration doesn't have a username or password.
                             if ((SelectedIntegration.POSID == (int)PointOfSales.NE1 || SelectedIntegration.POSID == (int)PointOfSales.NE2) &&
                                 (string.IsNullOrEmpty(SelectedIntegration.Configuration.Username) || string.IsNullOrEmpty(SelectedIntegration.Configuration.Password)))
                             {
-                                CustomDialog.Show("Please specify a username and password before mapping the benefits.", CustomDialog.Icons.Info, CustomDialog.Buttons.Ok);
+                                CustomDialog.Show("Please specify a username and password before mapping the benefits.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                                 return;
                             }
 

@@ -22,7 +22,8 @@ namespace Common.Controls
         public enum Modes
         {
             Horizontal,
-            Vertical
+            Vertical,
+            Paper
         }
 
         public List<Field> Fields { get; private set; }
@@ -120,7 +121,7 @@ namespace Common.Controls
             }
         }
 
-        public ApplicationDataEditor(Application originalApplication, Application application, Field field, Modes mode)
+        public ApplicationDataEditor(Application originalApplication, Application application, Field field, Modes mode = Modes.Paper)
         {
             InitializeComponent();
 
@@ -138,7 +139,7 @@ namespace Common.Controls
             Load();
         }
 
-        public void Load(Application originalApplication, Application application, Field field, Modes mode)
+        public void Load(Application originalApplication, Application application, Field field, Modes mode = Modes.Paper)
         {
             _originalApplication = originalApplication;
             _application = application;
@@ -423,6 +424,7 @@ namespace Common.Controls
             switch (Mode)
             {
                 case Modes.Horizontal:
+                case Modes.Paper:
                     lblTitleHorizontal.Visibility = Visibility.Visible;
                     lblTitleHorizontal.Text = title;
                     break;
@@ -695,7 +697,7 @@ namespace Common.Controls
             base.OnKeyDown(e);
         }
 
-        private void income_InputEntered(object sender, Common.InputEnteredEventArgs e)
+        private void income_InputEntered(object sender, InputEnteredEventArgs e)
         {
             if (InputEntered != null)
                 InputEntered(this, new InputEnteredEventArgs(e.Field, e.Zone));

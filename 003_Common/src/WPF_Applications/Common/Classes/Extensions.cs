@@ -289,7 +289,7 @@ namespace Common.Classes
         /// <param name="income">The income.</param>
         /// <param name="householdSize">Size of the household.</param>
         /// <returns></returns>
-        public static Determination.Statuses GetStatus(Income income, int householdSize)
+        public static Determination.Statuses GetStatus(Proxy_X.MealApplicationService.Income income, int householdSize)
         {
             if (income == null || income.Total == null)
                 return Determination.Statuses.Free;
@@ -332,7 +332,7 @@ namespace Common.Classes
         /// <param name="depObj">The dep obj.</param>
         /// <param name="ignoreCollapsed">if set to <c>true</c> [ignore collapsed].</param>
         /// <returns></returns>
-        public static IEnumerable<T> FindVisualChildren<T>(DependencyObject depObj,bool ignoreCollapsed) where T : DependencyObject
+        public static IEnumerable<T> FindVisualChildren<T>(this DependencyObject depObj,bool ignoreCollapsed = false) where T : DependencyObject
         {
             if (depObj != null)
             {

@@ -125,7 +125,7 @@ namespace Common.Classes
 
                   application.Students.Where(s => (!s.IsMarkedAsStudent.HasValue || s.IsMarkedAsStudent.Value) && !s.IsDeleted && s.IsFoster).ToList().ForEach(s =>
                   {
-                     field = FormUtility.GetField(form.Groups.Single(g => g.ID == s.GroupID), FieldTypes.StudentIsFoster);
+                     field = FormUtility.GetField(form.Groups.Single(g => g.ID == s.GroupID), FieldTypes.StudentFoster);
                      if (field != null)
                      {
                         fieldIDs.Add(field.ID);

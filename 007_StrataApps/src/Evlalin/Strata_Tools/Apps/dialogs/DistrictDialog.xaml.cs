@@ -6,13 +6,13 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Text.RegularExpressions;
-using Admin = Proxy_X.MealApplicationService;
 using Proxy = Proxy_X.MealApplicationService;
-using Common = Common.Classes;
 using Common.Controls;
 
 namespace MealApplications.Dialogs
 {
+    using Admin = Proxy_X.MealApplicationService;
+    using Common = Common.Classes;
     public partial class DistrictDialog
     {
 

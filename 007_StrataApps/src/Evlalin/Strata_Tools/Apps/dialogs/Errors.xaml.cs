@@ -1,10 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
 using Proxy = Proxy_X.MealApplicationService;
-using Common = Common.Classes;
 
 namespace MealApplications.Dialogs
 {
+	using Common = Common.Classes;
 	public partial class Errors
 	{
 		public Errors()

@@ -2,10 +2,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Proxy = Proxy_X.MealApplicationService;
-using Common = Common.Classes;
 
 namespace MealApplications.Dialogs
 {
+	using Common = Common.Classes;
 	public partial class Messages
 	{
 		public Messages()

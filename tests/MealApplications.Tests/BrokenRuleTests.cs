@@ -1,0 +1,83 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using Common.Classes;
+using Proxy_X.MealApplicationService;
+using Xunit;
+
+namespace MealApplications.Tests
+{
+    [Collection("Statics")]
+    public class BrokenRuleTests
+    {
+        private readonly Field _phone = NewField(1, FieldTypes.StudentUnearnedIncomeNotReportPhoneNumber1);
+        private readonly Field _memberCount = NewField(2, FieldTypes.TotalHouseholdMembers);
+        private readonly Form _form;
+        private readonly Rule _phoneRule = new Rule { ID = 77, Type = RuleTypes.PhoneNumber1DidNotPassValidation, ErrorMessage = "Phone 1 is not valid", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Error };
+        private readonly Rule _countRule = new Rule { ID = 80, Type = RuleTypes.MemberCountMustMatchIndividuals, ErrorMessage = "Member count does not match", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
+
+        public BrokenRuleTests()
+        {
+            TestData.EvaluateIncomeOnSpecialCircumstance(false);
+            _form = new Form
+            {
+                Groups = new ObservableCollection<Group>
+                {
+                    new Group { ID = 1, GroupType = GroupTypes.Household, Fields = new ObservableCollection<Field> { _phone } },
+                    new Group { ID = 2, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _memberCount } },
+                }
+            };
+        }
+
+        private static Field NewField(int id, FieldTypes type)
+        {
+            return new Field { ID = id, FieldTypeID = (int)type, FieldType = new FieldType { Type = type }, Zones = new ObservableCollection<Zone>(), BrokenRules = new ObservableCollection<BrokenRuleLite>() };
+        }
+
+        private List<BrokenRule> Evaluate(Application application)
+        {
+            return BrokenRule.EvaluateRules(_form, application, null, new List<Rule> { _phoneRule, _countRule }, true);
+        }
+
+        [Fact]
+        public void AMalformedPhoneBreaksItsRuleAndMarksTheField()
+        {
+            var application = TestData.Application(new[] { TestData.Student() }, new[] { TestData.Member() });
+            application.MemberCount = 2;
+            application.Phone1 = "555-12";
+
+            var broken = Evaluate(application);
+
+            var rule = Assert.Single(broken);
+            Assert.Equal(77, rule.RuleID);
+            Assert.Equal(Severities.Warning, rule.Severity);
+            Assert.Equal(new List<int> { 1 }, rule.FieldIDS);
+            Assert.Equal(77, Assert.Single(_phone.BrokenRules).RuleID);
+        }
+
+        [Fact]
+        public void AnEmptyOrWholePhoneAndAMatchingCountKeepTheRules()
+        {
+            var application = TestData.Application(new[] { TestData.Student() }, new[] { TestData.Member() });
+            application.MemberCount = 2;
+
+            Assert.Empty(Evaluate(application));
+
+            application.Phone1 = " 5551234567 ";
+            Assert.Empty(Evaluate(application));
+            Assert.Empty(_phone.BrokenRules);
+        }
+
+        [Fact]
+        public void AWrongMemberCountBreaksItsRuleUnlessCategoricallyEligible()
+        {
+            var application = TestData.Application(new[] { TestData.Student() }, new[] { TestData.Member() });
+            application.MemberCount = 5;
+
+            Assert.Equal(80, Assert.Single(Evaluate(application)).RuleID);
+
+            application.BenefitNumber = "SNAP123";
+            Assert.Empty(Evaluate(application));
+        }
+    }
+}
