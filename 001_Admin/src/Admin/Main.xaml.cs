@@ -77,7 +77,7 @@ namespace Admin
                 case AdminFunctions.FormDesign: { Content.Content = new FormDesign(); break; }
                 case AdminFunctions.TaskManagement: { Content.Content = new TaskManagement(); break; }
                 case AdminFunctions.ControlPanel: { var ctlPanel = new ControlPanel(); ctlPanel.UpdateButtonAvailability += (s, args) => { SetMenuAvailability(); }; Content.Content = ctlPanel; break; }
-                case AdminFunctions.Unknown: { Content.Content = new Audit(); lblTitle.Text = "Audit"; break; }
+                case AdminFunctions.Unknown: { var audit = new Audit(); audit.ApplicationOpened += (s, args) => { gridFunctions.Visibility = Visibility.Collapsed; }; audit.ApplicationClosed += (s, args) => { gridFunctions.Visibility = Visibility.Visible; }; Content.Content = audit; lblTitle.Text = "Audit"; break; }
                 case AdminFunctions.Eligibility: { Content.Content = new Eligibility(); break; }
             }
         }
