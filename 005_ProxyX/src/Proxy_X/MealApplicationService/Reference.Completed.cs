@@ -3266,10 +3266,10 @@ namespace Proxy_X.MealApplicationService {
             }
         }
         
-        public RemoteFileInfo Result {
+        public long Result {
             get {
                 base.RaiseExceptionIfNecessary();
-                return ((RemoteFileInfo)(this.results[2]));
+                return ((long)(this.results[2]));
             }
         }
         
