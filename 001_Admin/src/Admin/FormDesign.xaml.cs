@@ -48,34 +48,20 @@ namespace Admin
 
         private void LoadForm(int formID)
         {
-            MealApplicationServiceClient client = Statics.Client;
+            Statics.FormRequested += Statics_FormRequested;
+            Statics.GetForm(formID);
+        }
 
-            if (client == null)
-                return;
+        private void Statics_FormRequested(object sender, EventArgs e)
+        {
+            Statics.FormRequested -= Statics_FormRequested;
 
-            Statics.RaiseBusyRequested(true, "Getting Form...");
-
-            client.GetFormByIDCompleted += (s, args) =>
-            {
-                Statics.RaiseBusyRequested(false, string.Empty);
-
-                if (args.Error != null)
-                {
-                    Statics.HandleError(args.Error, "Service call error getting Form.");
-                    client.Abort();
-                    return;
-                }
-
-                client.Close();
-
-                _form = args.Result;
-                Statics.IsDirty = false;
-                btnSave.IsEnabled = false;
-                dgFields.ItemsSource = null;
-                dgZones.ItemsSource = null;
-                lbGroups.ItemsSource = _form != null ? _form.Groups : null;
-            };
-            client.GetFormByIDAsync(Statics.Username, Statics.Password, formID);
+            _form = sender as Form;
+            Statics.IsDirty = false;
+            btnSave.IsEnabled = false;
+            dgFields.ItemsSource = null;
+            dgZones.ItemsSource = null;
+            lbGroups.ItemsSource = _form != null ? _form.Groups : null;
         }
 
         private void cboForms_SelectionChanged(object sender, SelectionChangedEventArgs e)

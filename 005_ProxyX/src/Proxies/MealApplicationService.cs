@@ -73,9 +73,6 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         INR = 14,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Application = 15,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -216,9 +213,6 @@ namespace Proxy_X.MealApplicationService {
         PasswordOnlyService = 24,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        NONE = 25,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
         NE1 = 26,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
@@ -252,9 +246,6 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         AlphaNumeric = 4,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Alphanumeric = 5,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

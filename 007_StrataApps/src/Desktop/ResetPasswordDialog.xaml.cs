@@ -40,12 +40,6 @@ namespace Admin.Classes
                 return;
             }
 
-            if (txtNewPassword.Password == _password)
-            {
-                txtError.Text = "The new password must differ from the old one.";
-                return;
-            }
-
             MealApplicationServiceClient client = Statics.Client;
             if (client == null)
                 return;

@@ -15,7 +15,7 @@ namespace Common.Controls
     {
         public enum BrokenRulesDialogMode { Admin, ReadOnly, DataEntryHold, CanDelete }
 
-        public enum BrokenRulesResult { None, RuleSelected, FlagForHold, Export, ReturnToApplication, HoldApp, ChangesMade, Held, Continue }
+        public enum BrokenRulesResult { None, RuleSelected, FlagForHold, Export, ReturnToApplication, HoldApp, ChangesMade, Held }
 
         public BrokenRulesResult Result { get; private set; }
         public int SelectedBrokenRuleID { get; private set; }
@@ -41,7 +41,6 @@ namespace Common.Controls
             btnExport.IsEnabled = !brokenRules.Exists(br => br.Severity == Severities.Issue);
             btnReturn.Visibility = actions && mode != BrokenRulesDialogMode.Admin ? Visibility.Visible : Visibility.Collapsed;
             btnHold.Visibility = btnReturn.Visibility;
-            btnContinue.Visibility = btnReturn.Visibility;
             btnReturn.Content = mode == BrokenRulesDialogMode.CanDelete ? "Make Changes" : "Return to Application";
             btnHold.Content = mode == BrokenRulesDialogMode.CanDelete ? "Hold" : "Not as Shown on Form";
         }
@@ -79,11 +78,6 @@ namespace Common.Controls
         private void btnHold_Click(object sender, RoutedEventArgs e)
         {
             Choose(_mode == BrokenRulesDialogMode.CanDelete ? BrokenRulesResult.Held : BrokenRulesResult.HoldApp);
-        }
-
-        private void btnContinue_Click(object sender, RoutedEventArgs e)
-        {
-            Choose(BrokenRulesResult.Continue);
         }
 
         private void btnClose_Click(object sender, RoutedEventArgs e)

@@ -40,7 +40,7 @@ namespace Common.Controls
         {
             { FieldTypes.FirstName, Slots.FirstName }, { FieldTypes.ChildFirstName, Slots.FirstName }, { FieldTypes.StudentFirstName, Slots.FirstName }, { FieldTypes.Member_First_Name, Slots.FirstName },
             { FieldTypes.LastName, Slots.LastName }, { FieldTypes.ChildLastName, Slots.LastName }, { FieldTypes.StudentLastName, Slots.LastName }, { FieldTypes.Member_Last_Name, Slots.LastName },
-            { FieldTypes.BirthDate, Slots.BirthDate }, { FieldTypes.ChildDateOfBirth, Slots.BirthDate }, { FieldTypes.StudentBirthdate, Slots.BirthDate }, { FieldTypes.StudentBirthDate, Slots.BirthDate },
+            { FieldTypes.BirthDate, Slots.BirthDate }, { FieldTypes.ChildDateOfBirth, Slots.BirthDate }, { FieldTypes.StudentBirthdate, Slots.BirthDate },
             { FieldTypes.StudentNumber, Slots.StudentNumber }, { FieldTypes.ChildStudentNumber, Slots.StudentNumber }, { FieldTypes.StudentStudentNumber, Slots.StudentNumber },
             { FieldTypes.Grade, Slots.Grade }, { FieldTypes.ChildGrade, Slots.Grade }, { FieldTypes.StudentGrade, Slots.Grade },
             { FieldTypes.SchoolID, Slots.SchoolID }, { FieldTypes.ChildSchoolID, Slots.SchoolID }, { FieldTypes.StudentSchoolID, Slots.SchoolID },

@@ -5713,7 +5713,7 @@ namespace Proxy_X.MealApplicationService {
         
         private int? CentsField;
         
-        private decimal? DollarsField;
+        private int? DollarsField;
         
         private int DollarsFieldIDField;
         
@@ -5739,7 +5739,7 @@ namespace Proxy_X.MealApplicationService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal? Dollars {
+        public int? Dollars {
             get {
                 return this.DollarsField;
             }

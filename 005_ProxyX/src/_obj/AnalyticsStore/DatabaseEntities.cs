@@ -85,18 +85,6 @@ namespace Proxy_X.MealApplicationService {
         /// </summary>
         [EnumMemberAttribute()]
         TrueOrFalse = 3,
-        
-        [EnumMemberAttribute()]
-        ONE_ZERO = 4,
-        
-        [EnumMemberAttribute()]
-        YES_NO = 5,
-        
-        [EnumMemberAttribute()]
-        TRUE_FALSE = 6,
-        
-        [EnumMemberAttribute()]
-        NONE = 7,
     }
     
     /// <summary>
@@ -140,24 +128,6 @@ namespace Proxy_X.MealApplicationService {
         /// </summary>
         [EnumMemberAttribute()]
         ValidationDate = 5,
-        
-        [EnumMemberAttribute()]
-        UNKNOWN = 6,
-        
-        [EnumMemberAttribute()]
-        APPLICATION_ID = 7,
-        
-        [EnumMemberAttribute()]
-        BATCH_ID = 8,
-        
-        [EnumMemberAttribute()]
-        SCAN_TIME = 9,
-        
-        [EnumMemberAttribute()]
-        RELEASE_DATE = 10,
-        
-        [EnumMemberAttribute()]
-        VALIDATION_DATE = 11,
     }
     
     /// <summary>
@@ -1126,9 +1096,6 @@ namespace Proxy_X.MealApplicationService {
         
         [EnumMemberAttribute()]
         GradeID = 320,
-        
-        [EnumMemberAttribute()]
-        StudentBirthDate = 321,
         
         [EnumMemberAttribute()]
         StudentLocalID = 322,

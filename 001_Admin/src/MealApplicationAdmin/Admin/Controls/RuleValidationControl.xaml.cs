@@ -33,7 +33,7 @@ namespace Admin.Controls
                 else if (rbNumeric.IsChecked.Value)
                     _ruleValidationValues.RecognitionType = RecognitionsTypes.Numeric;
                 else if (rbAlphaNumeric.IsChecked.Value)
-                    _ruleValidationValues.RecognitionType = RecognitionsTypes.Alphanumeric;
+                    _ruleValidationValues.RecognitionType = RecognitionsTypes.AlphaNumeric;
                 return _ruleValidationValues;
             }
         }
@@ -90,7 +90,7 @@ namespace Admin.Controls
                     case RecognitionsTypes.Numeric:
                         rbNumeric.IsChecked = true;
                         break;
-                    case RecognitionsTypes.Alphanumeric:
+                    case RecognitionsTypes.AlphaNumeric:
                         rbAlphaNumeric.IsChecked = true;
                         break;
                 }

@@ -31,7 +31,7 @@ namespace Admin.Dialogs
 
             cboPOS.ItemsSource = Enum.GetValues(typeof(PointOfSales))
                                      .Cast<PointOfSales>() // cast object[] to PointOfSales[]
-                                     .Where(p => p != PointOfSales.NONE) // exclude the empty value
+                                     .Where(p => p != PointOfSales.None) // exclude the empty value
                                      .Select(e => new KeyValuePair<string, int>(e.ToString(), (int)e)) // convert to IEnumerable<KeyValuePair<string,int>>
                                      .OrderBy(kvp => kvp.Key);
             cboPOS.SelectedIndex = 0;
