@@ -23,8 +23,7 @@ namespace MealApplications.Tests
             {
                 Groups = new ObservableCollection<Group>
                 {
-                    new Group { ID = 1, GroupType = GroupTypes.Household, Fields = new ObservableCollection<Field> { _phone } },
-                    new Group { ID = 2, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _memberCount } },
+                    new Group { ID = 1, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _phone, _memberCount } },
                 }
             };
         }

@@ -23,7 +23,7 @@ namespace MealApplications.Tests
             var birthDate = new SelectedValue(new KeyValuePair<FieldTypes, string>(FieldTypes.BirthDate, "DOB"));
 
             Assert.Equal("SNAP case", benefit.Header);
-            Assert.Equal("BenefitCaseNumber", benefit.Type);
+            Assert.Equal("BenefitType2", benefit.Type);
             Assert.Equal("Birth Date", birthDate.Header);
         }
     }

@@ -31,6 +31,22 @@ namespace MealApplications.Tests
         }
 
         [Fact]
+        public void IncomesAsTheEditorsWriteThemAreTotalledAnnually()
+        {
+            var student = TestData.Student();
+            var application = TestData.Application(new[] { student, TestData.Student() },
+                new[] { TestData.Member(TestData.Income(30000, FrequencyTypes.Yearly), TestData.Income(2000, FrequencyTypes.TwicePerMonth)), TestData.Member() });
+
+            var determination = Eligibility.MakeDetermination(application, student);
+            Assert.Equal(Determination.Statuses.Paid, determination.Status);
+            Assert.Equal(78000m, determination.Income);
+
+            var everyOtherWeek = TestData.Application(new[] { student }, new[] { TestData.Member(TestData.Income(3000, FrequencyTypes.EveryOtherWeek)), TestData.Member() });
+            Assert.Equal(Determination.Statuses.Paid, Eligibility.MakeDetermination(everyOtherWeek, student).Status);
+            Assert.Equal("$3,000.00 2W", Common.Classes.Income.FormatIncomeWithFrequencyAbbreviation(Common.Classes.Income.GetTotalApplicationIncome(everyOtherWeek)));
+        }
+
+        [Fact]
         public void CategoricalEligibilityComesBeforeIncome()
         {
             var rich = TestData.Member(TestData.Income(200000, FrequencyTypes.Annually));

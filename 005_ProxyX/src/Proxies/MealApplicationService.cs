@@ -798,17 +798,13 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Warning = 0,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Error = 2,
+        Error = Mandatory,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Issue = 3,
+        Issue = Mandatory,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Hold = 4,
+        Hold = Mandatory,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        High = 5,
+        High = Mandatory,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -1055,41 +1051,30 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Validation = 20,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        TaskSCPaper = 21,
+        TaskSCPaper = SpecialCircumstances,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        TaskBenefitsPaper = 22,
+        TaskBenefitsPaper = Benefit,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseholdResolve = 23,
+        HouseholdResolve = HouseholdIncome,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseholdEdits = 24,
+        HouseholdEdits = Household,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        CommunitySocialSecurityNumber = 25,
+        CommunitySocialSecurityNumber = SSN,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         HouseHoldMember = 26,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Student = 27,
+        Student = Students,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseHoldMemberCount = 28,
+        HouseHoldMemberCount = TotalMemberCount,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NotApplyTask = 29,
+        NotApplyTask = IDoNotWishToApply,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SelfDeclaredRaceEthnicity = 30,
+        SelfDeclaredRaceEthnicity = RaceEthnicIdentity,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SignatureDate = 31,
+        SignatureDate = PrintName,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SignatureLastName = 32,
+        SignatureLastName = Signature,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Omr = 33,

@@ -38,44 +38,26 @@ namespace Common.Controls
 
         private static readonly Dictionary<FieldTypes, Slots> SlotsByFieldType = new Dictionary<FieldTypes, Slots>
         {
-            { FieldTypes.FirstName, Slots.FirstName }, { FieldTypes.ChildFirstName, Slots.FirstName }, { FieldTypes.StudentFirstName, Slots.FirstName }, { FieldTypes.Member_First_Name, Slots.FirstName },
-            { FieldTypes.LastName, Slots.LastName }, { FieldTypes.ChildLastName, Slots.LastName }, { FieldTypes.StudentLastName, Slots.LastName }, { FieldTypes.Member_Last_Name, Slots.LastName },
-            { FieldTypes.BirthDate, Slots.BirthDate }, { FieldTypes.ChildDateOfBirth, Slots.BirthDate }, { FieldTypes.StudentBirthdate, Slots.BirthDate },
-            { FieldTypes.StudentNumber, Slots.StudentNumber }, { FieldTypes.ChildStudentNumber, Slots.StudentNumber }, { FieldTypes.StudentStudentNumber, Slots.StudentNumber },
-            { FieldTypes.Grade, Slots.Grade }, { FieldTypes.ChildGrade, Slots.Grade }, { FieldTypes.StudentGrade, Slots.Grade },
-            { FieldTypes.SchoolID, Slots.SchoolID }, { FieldTypes.ChildSchoolID, Slots.SchoolID }, { FieldTypes.StudentSchoolID, Slots.SchoolID },
-            { FieldTypes.StudentBenefit, Slots.BenefitNumber }, { FieldTypes.StudentBenefitNumber, Slots.BenefitNumber },
-            { FieldTypes.Foster, Slots.Foster }, { FieldTypes.ChildIsFosterTrue, Slots.Foster }, { FieldTypes.StudentFoster, Slots.Foster }, { FieldTypes.StudentFosterChild, Slots.Foster },
-            { FieldTypes.IndividualHomeless, Slots.Homeless }, { FieldTypes.ChildIsHomelessTrue, Slots.Homeless }, { FieldTypes.StudentHomeless, Slots.Homeless }, { FieldTypes.StudentHomelessChild, Slots.Homeless },
-            { FieldTypes.IndividualMigrant, Slots.Migrant }, { FieldTypes.ChildIsMigrantTrue, Slots.Migrant }, { FieldTypes.StudentMigrant, Slots.Migrant }, { FieldTypes.StudentMigrantChild, Slots.Migrant },
-            { FieldTypes.IndividualRunaway, Slots.Runaway }, { FieldTypes.ChildIsRunawayTrue, Slots.Runaway }, { FieldTypes.StudentRunaway, Slots.Runaway }, { FieldTypes.StudentRunawayChild, Slots.Runaway },
-            { FieldTypes.IndividualHeadStart, Slots.HeadStart }, { FieldTypes.ChildIsHeadStartTrue, Slots.HeadStart }, { FieldTypes.StudentHeadStart, Slots.HeadStart }, { FieldTypes.StudentHeadStartChild, Slots.HeadStart },
-            { FieldTypes.NoIncome, Slots.NoIncome }, { FieldTypes.IncomeNone, Slots.NoIncome }, { FieldTypes.StudentZeroIncome, Slots.NoIncome }, { FieldTypes.StudentNoIncome, Slots.NoIncome }, { FieldTypes.StudentHasNoIncome, Slots.NoIncome },
-            { FieldTypes.IsStudent, Slots.IsStudent }, { FieldTypes.StudentIsStudentYes, Slots.IsStudent }, { FieldTypes.IsStudentCheckbox, Slots.IsStudent }, { FieldTypes.Student_Student_Indicator, Slots.IsStudent },
-            { FieldTypes.IsNotStudent, Slots.IsNotStudent }, { FieldTypes.StudentIsStudentNo, Slots.IsNotStudent },
+            { FieldTypes.FirstName, Slots.FirstName }, { FieldTypes.LastName, Slots.LastName }, { FieldTypes.BirthDate, Slots.BirthDate },
+            { FieldTypes.StudentNumber, Slots.StudentNumber }, { FieldTypes.Grade, Slots.Grade }, { FieldTypes.SchoolID, Slots.SchoolID },
+            { FieldTypes.StudentBenefit, Slots.BenefitNumber }, { FieldTypes.Foster, Slots.Foster },
+            { FieldTypes.IndividualHomeless, Slots.Homeless }, { FieldTypes.IndividualMigrant, Slots.Migrant },
+            { FieldTypes.IndividualRunaway, Slots.Runaway }, { FieldTypes.IndividualHeadStart, Slots.HeadStart },
+            { FieldTypes.NoIncome, Slots.NoIncome }, { FieldTypes.IsStudent, Slots.IsStudent }, { FieldTypes.IsNotStudent, Slots.IsNotStudent },
         };
 
         // the dollars, cents and frequency field types of the incomes 1 to 4
         private static readonly FieldTypes[][] DollarFieldTypes =
         {
-            new[] { FieldTypes.Income1Dollars, FieldTypes.IncomeOther1DollarAmount, FieldTypes.HouseholdMemberGross1, FieldTypes.StudentIncomeDollars },
-            new[] { FieldTypes.Income2Dollars, FieldTypes.IncomeOther2DollarAmount, FieldTypes.HouseholdMemberGross2, FieldTypes.StudentIncome2Dollars },
-            new[] { FieldTypes.Income3Dollars, FieldTypes.IncomeOther3DollarAmount, FieldTypes.HouseholdMemberGross3, FieldTypes.StudentIncome3Dollars },
-            new[] { FieldTypes.Income4Dollars, FieldTypes.IncomeOther4DollarAmount, FieldTypes.HouseholdMemberGross4, FieldTypes.StudentIncome4Dollars },
+            new[] { FieldTypes.Income1Dollars }, new[] { FieldTypes.Income2Dollars }, new[] { FieldTypes.Income3Dollars }, new[] { FieldTypes.Income4Dollars },
         };
         private static readonly FieldTypes[][] CentFieldTypes =
         {
-            new[] { FieldTypes.Income1Cents, FieldTypes.IncomeOther1CentsAmount, FieldTypes.HouseholdMemberIncomePer1, FieldTypes.StudentIncomeCents },
-            new[] { FieldTypes.Income2Cents, FieldTypes.IncomeOther2CentsAmount, FieldTypes.HouseholdMemberIncomePer2 },
-            new[] { FieldTypes.Income3Cents, FieldTypes.IncomeOther3CentsAmount, FieldTypes.HouseholdMemberIncomePer3 },
-            new[] { FieldTypes.Income4Cents, FieldTypes.IncomeOther4CentsAmount, FieldTypes.HouseholdMemberIncomePer4 },
+            new[] { FieldTypes.Income1Cents }, new[] { FieldTypes.Income2Cents }, new[] { FieldTypes.Income3Cents }, new[] { FieldTypes.Income4Cents },
         };
         private static readonly FieldTypes[][] FrequencyFieldTypes =
         {
-            new[] { FieldTypes.Income1Frequency, FieldTypes.IncomeOther1Frequency, FieldTypes.HouseholdMemberGrossFrequency1, FieldTypes.StudentIncomeFrequency },
-            new[] { FieldTypes.Income2Frequency, FieldTypes.IncomeOther2Frequency, FieldTypes.HouseholdMemberGrossFrequency2 },
-            new[] { FieldTypes.Income3Frequency, FieldTypes.IncomeOther3Frequency, FieldTypes.HouseholdMemberGrossFrequency3 },
-            new[] { FieldTypes.Income4Frequency, FieldTypes.IncomeOther4Frequency, FieldTypes.HouseholdMemberGrossFrequency4 },
+            new[] { FieldTypes.Income1Frequency }, new[] { FieldTypes.Income2Frequency }, new[] { FieldTypes.Income3Frequency }, new[] { FieldTypes.Income4Frequency },
         };
 
         private IndividualTypes _individualType = IndividualTypes.Student;

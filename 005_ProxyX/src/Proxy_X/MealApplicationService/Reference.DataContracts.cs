@@ -6623,22 +6623,19 @@ namespace Proxy_X.MealApplicationService {
     public enum GroupTypes : int {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Application,
+        Application = 1,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Student,
+        Student = 2,
+        
+        Household = Application,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Household,
+        HouseholdMember = 3,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseholdMember,
+        HouseholdIncome = HouseholdMember,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseholdIncome,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Labels,
+        Labels = Application,
         
     }
     

@@ -434,173 +434,118 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StudentMiddleName = 99,
         
-        [EnumMemberAttribute()]
-        FosterChild = 100,
+        FosterChild = Emancipated,
         
-        [EnumMemberAttribute()]
-        Waiver = 101,
+        Waiver = Institutionalized,
         
-        [EnumMemberAttribute()]
-        HeadStart = 102,
+        HeadStart = SpecialCircumstance6,
         
-        [EnumMemberAttribute()]
-        Veteran = 103,
+        Veteran = SpecialCircumstance7,
         
-        [EnumMemberAttribute()]
-        BenefitSNAP = 104,
+        BenefitSNAP = BenefitType1,
         
-        [EnumMemberAttribute()]
-        BenefitTANF = 105,
+        BenefitTANF = BenefitType2,
         
-        [EnumMemberAttribute()]
-        BenefitFDPIR = 106,
+        BenefitFDPIR = BenefitType3,
         
-        [EnumMemberAttribute()]
-        BenefitMedicaid = 107,
+        BenefitMedicaid = BenefitType4,
         
-        [EnumMemberAttribute()]
-        BenefitCDMedicaid = 108,
+        BenefitCDMedicaid = BenefitType5,
         
-        [EnumMemberAttribute()]
-        ApplicationZeroIncome = 109,
+        ApplicationZeroIncome = ApplicationStudentIncomeDollars,
         
-        [EnumMemberAttribute()]
-        StudentIncomeDollars = 110,
+        StudentIncomeDollars = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        StudentIncome2Dollars = 111,
+        StudentIncome2Dollars = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        StudentIncome3Dollars = 112,
+        StudentIncome3Dollars = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        StudentIncome4Dollars = 113,
+        StudentIncome4Dollars = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        StudentIncomeCents = 114,
+        StudentIncomeCents = Income1Cents,
         
-        [EnumMemberAttribute()]
-        StudentZeroIncome = 115,
+        StudentZeroIncome = NoIncome,
         
-        [EnumMemberAttribute()]
-        ApplicationFrequency = 116,
+        ApplicationFrequency = ApplicationStudentIncomeFrequency,
         
-        [EnumMemberAttribute()]
-        StudentIncomeFrequency = 117,
+        StudentIncomeFrequency = Income1Frequency,
         
-        [EnumMemberAttribute()]
-        StudentFirstName = 118,
+        StudentFirstName = FirstName,
         
-        [EnumMemberAttribute()]
-        StudentLastName = 119,
+        StudentLastName = LastName,
         
-        [EnumMemberAttribute()]
-        StudentMiddleInitial = 120,
+        StudentMiddleInitial = StudentMiddleName,
         
-        [EnumMemberAttribute()]
-        StudentGrade = 121,
+        StudentGrade = Grade,
         
-        [EnumMemberAttribute()]
-        StudentSchoolID = 122,
+        StudentSchoolID = SchoolID,
         
-        [EnumMemberAttribute()]
-        StudentBirthdate = 123,
+        StudentBirthdate = BirthDate,
         
-        [EnumMemberAttribute()]
-        StudentFoster = 124,
+        StudentFoster = Foster,
         
-        [EnumMemberAttribute()]
-        StudentHomeless = 125,
+        StudentHomeless = IndividualHomeless,
         
-        [EnumMemberAttribute()]
-        StudentMigrant = 126,
+        StudentMigrant = IndividualMigrant,
         
-        [EnumMemberAttribute()]
-        StudentRunaway = 127,
+        StudentRunaway = IndividualRunaway,
         
-        [EnumMemberAttribute()]
-        StudentHeadStart = 128,
+        StudentHeadStart = IndividualHeadStart,
         
-        [EnumMemberAttribute()]
-        StudentIsStudentYes = 129,
+        StudentIsStudentYes = IsStudent,
         
-        [EnumMemberAttribute()]
-        StudentIsStudentNo = 130,
+        StudentIsStudentNo = IsNotStudent,
         
-        [EnumMemberAttribute()]
-        StudentStudentNumber = 131,
+        StudentStudentNumber = StudentNumber,
         
-        [EnumMemberAttribute()]
-        ApplicationCents = 132,
+        ApplicationCents = ApplicationStudentIncomeCents,
         
-        [EnumMemberAttribute()]
-        Race1 = 133,
+        Race1 = White,
         
-        [EnumMemberAttribute()]
-        Race2 = 134,
+        Race2 = Asian,
         
-        [EnumMemberAttribute()]
-        Race3 = 135,
+        Race3 = Black,
         
-        [EnumMemberAttribute()]
-        Race4 = 136,
+        Race4 = Hispanic,
         
-        [EnumMemberAttribute()]
-        Race5 = 137,
+        Race5 = Indian,
         
-        [EnumMemberAttribute()]
-        Race6 = 138,
+        Race6 = Pacific,
         
-        [EnumMemberAttribute()]
-        Race7 = 139,
+        Race7 = Other,
         
-        [EnumMemberAttribute()]
-        AdditionalProgram1 = 140,
+        AdditionalProgram1 = DoNotShare,
         
-        [EnumMemberAttribute()]
-        AdditionalProgram2 = 141,
+        AdditionalProgram2 = Share,
         
-        [EnumMemberAttribute()]
-        AdditionalProgram19 = 142,
+        AdditionalProgram19 = AdditionalProgramSigner,
         
-        [EnumMemberAttribute()]
-        EthnicityHispanicOrLatino = 143,
+        EthnicityHispanicOrLatino = Ethnicity1,
         
-        [EnumMemberAttribute()]
-        EthnicityNotHispanicOrLatino = 144,
+        EthnicityNotHispanicOrLatino = Ethnicity2,
         
-        [EnumMemberAttribute()]
-        HHMembers = 145,
+        HHMembers = HouseholdMemberCount,
         
-        [EnumMemberAttribute()]
-        NoApply = 146,
+        NoApply = IDoNotWishToApply,
         
-        [EnumMemberAttribute()]
-        SignerTextAllCaps = 147,
+        SignerTextAllCaps = Signer,
         
         [EnumMemberAttribute()]
         HomeAddressIsNoFixedAddress = 148,
         
-        [EnumMemberAttribute()]
-        HomeAddressStreet = 149,
+        HomeAddressStreet = Address1,
         
-        [EnumMemberAttribute()]
-        HomeAddressCity = 150,
+        HomeAddressCity = City,
         
-        [EnumMemberAttribute()]
-        HomeAddressState = 151,
+        HomeAddressState = State,
         
-        [EnumMemberAttribute()]
-        HomeAddressZip = 152,
+        HomeAddressZip = Zip,
         
-        [EnumMemberAttribute()]
-        ContactHomePhone = 153,
+        ContactHomePhone = Phone1,
         
-        [EnumMemberAttribute()]
-        ContactWorkPhone = 154,
+        ContactWorkPhone = Phone2,
         
-        [EnumMemberAttribute()]
-        ContactEmail = 155,
+        ContactEmail = Email,
         
         [EnumMemberAttribute()]
         ApplicationFoster = 156,
@@ -758,80 +703,55 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         ApplicationValidated = 207,
         
-        [EnumMemberAttribute()]
-        PrintFirstName = 208,
+        PrintFirstName = FirstName,
         
-        [EnumMemberAttribute()]
-        PrintLastName = 209,
+        PrintLastName = LastName,
         
-        [EnumMemberAttribute()]
-        RadioButton = 210,
+        RadioButton = AdditionalProgram17,
         
-        [EnumMemberAttribute()]
-        Number = 211,
+        Number = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        NumberCents = 212,
+        NumberCents = Income1Cents,
         
-        [EnumMemberAttribute()]
-        Textbox = 213,
+        Textbox = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        FormulaEditor = 214,
+        FormulaEditor = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeCalculator = 215,
+        IncomeCalculator = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        DidNotApply = 216,
+        DidNotApply = IDoNotWishToApply,
         
-        [EnumMemberAttribute()]
-        IncomeHousehold = 217,
+        IncomeHousehold = ApplicationStudentIncomeDollars,
         
-        [EnumMemberAttribute()]
-        IncomeStudent = 218,
+        IncomeStudent = ApplicationStudentIncomeCents,
         
-        [EnumMemberAttribute()]
-        IncomeKnown = 219,
+        IncomeKnown = ApplicationStudentIncomeFrequency,
         
-        [EnumMemberAttribute()]
-        BenefitReason = 220,
+        BenefitReason = BenefitNumber2,
         
-        [EnumMemberAttribute()]
-        BenefitGoverningUnit = 221,
+        BenefitGoverningUnit = BenefitSigner,
         
-        [EnumMemberAttribute()]
-        HasNoSSN = 222,
+        HasNoSSN = NoSSN,
         
-        [EnumMemberAttribute()]
-        IsSigned = 223,
+        IsSigned = Signer,
         
-        [EnumMemberAttribute()]
-        HouseholdSize = 224,
+        HouseholdSize = HouseholdMemberCount,
         
-        [EnumMemberAttribute()]
-        SigneeAddress1 = 225,
+        SigneeAddress1 = Address1,
         
-        [EnumMemberAttribute()]
-        SigneeAddress2 = 226,
+        SigneeAddress2 = Address2,
         
-        [EnumMemberAttribute()]
-        SigneeCity = 227,
+        SigneeCity = City,
         
-        [EnumMemberAttribute()]
-        SigneeState = 228,
+        SigneeState = State,
         
-        [EnumMemberAttribute()]
-        SigneeZip = 229,
+        SigneeZip = Zip,
         
-        [EnumMemberAttribute()]
-        SigneePhone1 = 230,
+        SigneePhone1 = Phone1,
         
-        [EnumMemberAttribute()]
-        SigneePhone2 = 231,
+        SigneePhone2 = Phone2,
         
-        [EnumMemberAttribute()]
-        SigneeEmail = 232,
+        SigneeEmail = Email,
         
         [EnumMemberAttribute()]
         Name = 233,
@@ -839,17 +759,13 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         Address = 234,
         
-        [EnumMemberAttribute()]
-        BenefitExpiration = 235,
+        BenefitExpiration = BenefitType3,
         
-        [EnumMemberAttribute()]
-        BenefitFrequency = 236,
+        BenefitFrequency = BenefitType4,
         
-        [EnumMemberAttribute()]
-        BenefitType = 237,
+        BenefitType = BenefitType5,
         
-        [EnumMemberAttribute()]
-        MailingAddressCity = 238,
+        MailingAddressCity = City,
         
         [EnumMemberAttribute()]
         PrimaryContactHome = 239,
@@ -857,14 +773,12 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StreetAddressSameAsCheckbox = 240,
         
-        [EnumMemberAttribute()]
-        EthnicityName = 241,
+        EthnicityName = Ethnicity1,
         
         [EnumMemberAttribute()]
         ApplicationConfirmationNumber = 242,
         
-        [EnumMemberAttribute()]
-        IsHispanic = 243,
+        IsHispanic = Ethnicity2,
         
         [EnumMemberAttribute()]
         PrimaryContactWork = 244,
@@ -878,68 +792,48 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StreetAddressLine2 = 247,
         
-        [EnumMemberAttribute()]
-        RaceName = 248,
+        RaceName = White,
         
-        [EnumMemberAttribute()]
-        RaceName1 = 249,
+        RaceName1 = Asian,
         
-        [EnumMemberAttribute()]
-        RaceName2 = 250,
+        RaceName2 = Black,
         
-        [EnumMemberAttribute()]
-        RaceName3 = 251,
+        RaceName3 = Hispanic,
         
-        [EnumMemberAttribute()]
-        RaceName4 = 252,
+        RaceName4 = Indian,
         
-        [EnumMemberAttribute()]
-        RaceName5 = 253,
+        RaceName5 = Pacific,
         
-        [EnumMemberAttribute()]
-        RaceName6 = 254,
+        RaceName6 = Other,
         
-        [EnumMemberAttribute()]
-        RaceName7 = 255,
+        RaceName7 = Race8,
         
-        [EnumMemberAttribute()]
-        RaceName8 = 256,
+        RaceName8 = Race9,
         
-        [EnumMemberAttribute()]
-        SignatureSignerName = 257,
+        SignatureSignerName = Signer,
         
-        [EnumMemberAttribute()]
-        SignatureSignedDate = 258,
+        SignatureSignedDate = DateSigned,
         
-        [EnumMemberAttribute()]
-        HomelessFocusRunaway = 259,
+        HomelessFocusRunaway = Homeless,
         
-        [EnumMemberAttribute()]
-        HomelessMigrant = 260,
+        HomelessMigrant = Migrant,
         
-        [EnumMemberAttribute()]
-        HomelessRunaway = 261,
+        HomelessRunaway = Runaway,
         
-        [EnumMemberAttribute()]
-        StudentPreappLunchStatus = 262,
+        StudentPreappLunchStatus = Emancipated,
         
-        [EnumMemberAttribute()]
-        StudentSchoolLunchStatusOverride = 263,
+        StudentSchoolLunchStatusOverride = Institutionalized,
         
-        [EnumMemberAttribute()]
-        GuardianGoverness = 264,
+        GuardianGoverness = SpecialCircumstance6,
         
-        [EnumMemberAttribute()]
-        GuardianLegal = 265,
+        GuardianLegal = SpecialCircumstance7,
         
         [EnumMemberAttribute()]
         ApplicationNote = 266,
         
-        [EnumMemberAttribute()]
-        MailingAddressState = 267,
+        MailingAddressState = State,
         
-        [EnumMemberAttribute()]
-        MailingAddressZip = 268,
+        MailingAddressZip = Zip,
         
         [EnumMemberAttribute()]
         StudentCount = 269,
@@ -998,11 +892,9 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         ReapplicationStatus = 287,
         
-        [EnumMemberAttribute()]
-        MailingAddressLine1 = 288,
+        MailingAddressLine1 = Address1,
         
-        [EnumMemberAttribute()]
-        MailingAddressLine2 = 289,
+        MailingAddressLine2 = Address2,
         
         [EnumMemberAttribute()]
         ApplicationDateReceived = 290,
@@ -1016,62 +908,43 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         PrimaryContactEmail = 293,
         
-        [EnumMemberAttribute()]
-        BenefitAmount = 294,
+        BenefitAmount = BenefitType1,
         
-        [EnumMemberAttribute()]
-        BenefitCaseNumber = 295,
+        BenefitCaseNumber = BenefitType2,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGrossFrequency2 = 296,
+        HouseholdMemberGrossFrequency2 = Income2Frequency,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGrossFrequency3 = 297,
+        HouseholdMemberGrossFrequency3 = Income3Frequency,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGrossFrequency4 = 298,
+        HouseholdMemberGrossFrequency4 = Income4Frequency,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGrossFrequency1 = 299,
+        HouseholdMemberGrossFrequency1 = Income1Frequency,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGross1 = 300,
+        HouseholdMemberGross1 = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberIncomePer1 = 301,
+        HouseholdMemberIncomePer1 = Income1Cents,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGross2 = 302,
+        HouseholdMemberGross2 = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberIncomePer2 = 303,
+        HouseholdMemberIncomePer2 = Income2Cents,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGross3 = 304,
+        HouseholdMemberGross3 = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberIncomePer3 = 305,
+        HouseholdMemberIncomePer3 = Income3Cents,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectionDecline = 306,
+        StudentRaceEthnicitySelectionDecline = AnnualFrequencyReason1,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectionHomeless = 307,
+        StudentRaceEthnicitySelectionHomeless = AnnualFrequencyReason2,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectionUnknown = 308,
+        StudentRaceEthnicitySelectionUnknown = AnnualFrequencyReason3,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectionUserSelected = 309,
+        StudentRaceEthnicitySelectionUserSelected = AnnualFrequencyReason4,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectionUserWrote = 310,
+        StudentRaceEthnicitySelectionUserWrote = AnnualFrequencyReason5,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberGross4 = 311,
+        HouseholdMemberGross4 = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        HouseholdMemberIncomePer4 = 312,
+        HouseholdMemberIncomePer4 = Income4Cents,
         
         [EnumMemberAttribute()]
         HouseholdMemberSSN = 313,
@@ -1082,20 +955,16 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         HouseholdMemberName = 315,
         
-        [EnumMemberAttribute()]
-        StudentOverrideStatus = 316,
+        StudentOverrideStatus = IsStudent,
         
-        [EnumMemberAttribute()]
-        StudentRaceEthnicitySelectedBy = 317,
+        StudentRaceEthnicitySelectedBy = IsNotStudent,
         
         [EnumMemberAttribute()]
         StudentRaceEthnicityReason = 318,
         
-        [EnumMemberAttribute()]
-        StudentName = 319,
+        StudentName = FirstName,
         
-        [EnumMemberAttribute()]
-        GradeID = 320,
+        GradeID = Grade,
         
         [EnumMemberAttribute()]
         StudentLocalID = 322,
@@ -1103,11 +972,9 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StudentStateID = 323,
         
-        [EnumMemberAttribute()]
-        StudentCurrentlyInFosterCare = 324,
+        StudentCurrentlyInFosterCare = Foster,
         
-        [EnumMemberAttribute()]
-        StudentCurrentlyInHeadStart = 325,
+        StudentCurrentlyInHeadStart = IndividualHeadStart,
         
         [EnumMemberAttribute()]
         StudentCurrentlyInNslpSchool = 326,
@@ -1115,86 +982,60 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StudentAllowedSpecialEd = 327,
         
-        [EnumMemberAttribute()]
-        Application_Student_Income_Group = 328,
+        Application_Student_Income_Group = ApplicationStudentIncomeDollars,
         
         [EnumMemberAttribute()]
         Application_Use_SA_Physical = 329,
         
-        [EnumMemberAttribute()]
-        Student_Student_Indicator = 330,
+        Student_Student_Indicator = IsStudent,
         
-        [EnumMemberAttribute()]
-        Application_Accepted_Ethnicity_Hispanic_or_Latino = 331,
+        Application_Accepted_Ethnicity_Hispanic_or_Latino = Ethnicity1,
         
-        [EnumMemberAttribute()]
-        Application_Accepted_Ethnicity_NOT_Hispanic_or_Latino = 332,
+        Application_Accepted_Ethnicity_NOT_Hispanic_or_Latino = Ethnicity2,
         
-        [EnumMemberAttribute()]
-        Member_First_Name = 333,
+        Member_First_Name = FirstName,
         
-        [EnumMemberAttribute()]
-        Member_Last_Name = 334,
+        Member_Last_Name = LastName,
         
-        [EnumMemberAttribute()]
-        Applicant_YearlyWages = 335,
+        Applicant_YearlyWages = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        Household_YearlyWages = 336,
+        Household_YearlyWages = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        Applicant_OtherIncome = 337,
+        Applicant_OtherIncome = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        Household_OtherIncome = 338,
+        Household_OtherIncome = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        EstimatedIncomeHeader = 339,
+        EstimatedIncomeHeader = ApplicationStudentIncomeDollars,
         
-        [EnumMemberAttribute()]
-        Applicant_YearlyWagesCents = 340,
+        Applicant_YearlyWagesCents = Income1Cents,
         
-        [EnumMemberAttribute()]
-        Household_YearlyWagesCents = 341,
+        Household_YearlyWagesCents = Income2Cents,
         
-        [EnumMemberAttribute()]
-        Applicant_OtherIncomeCents = 342,
+        Applicant_OtherIncomeCents = Income3Cents,
         
-        [EnumMemberAttribute()]
-        Household_OtherIncomeCents = 343,
+        Household_OtherIncomeCents = Income4Cents,
         
-        [EnumMemberAttribute()]
-        EstimatedIncomeCents = 344,
+        EstimatedIncomeCents = ApplicationStudentIncomeCents,
         
-        [EnumMemberAttribute()]
-        Applicant_YearlyWagesFrequency = 345,
+        Applicant_YearlyWagesFrequency = Income1Frequency,
         
-        [EnumMemberAttribute()]
-        Household_YearlyWagesFrequency = 346,
+        Household_YearlyWagesFrequency = Income2Frequency,
         
-        [EnumMemberAttribute()]
-        Applicant_OtherIncomeFrequency = 347,
+        Applicant_OtherIncomeFrequency = Income3Frequency,
         
-        [EnumMemberAttribute()]
-        Household_OtherIncomeFrequency = 348,
+        Household_OtherIncomeFrequency = Income4Frequency,
         
-        [EnumMemberAttribute()]
-        EstimatedIncomeFrequency = 349,
+        EstimatedIncomeFrequency = ApplicationStudentIncomeFrequency,
         
-        [EnumMemberAttribute()]
-        ChildIsFosterTrue = 350,
+        ChildIsFosterTrue = Foster,
         
-        [EnumMemberAttribute()]
-        BenefitsCaseNumber = 351,
+        BenefitsCaseNumber = BenefitNumber,
         
-        [EnumMemberAttribute()]
-        BenefitsSigner = 352,
+        BenefitsSigner = BenefitSigner,
         
-        [EnumMemberAttribute()]
-        BenefitsSSN = 353,
+        BenefitsSSN = SSN,
         
-        [EnumMemberAttribute()]
-        BenefitsNoSSN = 354,
+        BenefitsNoSSN = NoSSN,
         
         [EnumMemberAttribute()]
         IncomeEarnings1FirstName = 355,
@@ -1244,44 +1085,31 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         IncomeEarnings4Amount = 370,
         
-        [EnumMemberAttribute()]
-        IncomeOther1DollarAmount = 371,
+        IncomeOther1DollarAmount = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeOther1CentsAmount = 372,
+        IncomeOther1CentsAmount = Income1Cents,
         
-        [EnumMemberAttribute()]
-        IncomeOther1Frequency = 373,
+        IncomeOther1Frequency = Income1Frequency,
         
-        [EnumMemberAttribute()]
-        IncomeOther2DollarAmount = 374,
+        IncomeOther2DollarAmount = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeOther2CentsAmount = 375,
+        IncomeOther2CentsAmount = Income2Cents,
         
-        [EnumMemberAttribute()]
-        IncomeOther2Frequency = 376,
+        IncomeOther2Frequency = Income2Frequency,
         
-        [EnumMemberAttribute()]
-        IncomeOther3DollarAmount = 377,
+        IncomeOther3DollarAmount = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeOther3CentsAmount = 378,
+        IncomeOther3CentsAmount = Income3Cents,
         
-        [EnumMemberAttribute()]
-        IncomeOther3Frequency = 379,
+        IncomeOther3Frequency = Income3Frequency,
         
-        [EnumMemberAttribute()]
-        IncomeOther4DollarAmount = 380,
+        IncomeOther4DollarAmount = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeOther4CentsAmount = 381,
+        IncomeOther4CentsAmount = Income4Cents,
         
-        [EnumMemberAttribute()]
-        IncomeOther4Frequency = 382,
+        IncomeOther4Frequency = Income4Frequency,
         
-        [EnumMemberAttribute()]
-        IncomeNone = 383,
+        IncomeNone = NoIncome,
         
         [EnumMemberAttribute()]
         IncomeGrandTotal = 384,
@@ -1289,56 +1117,40 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         IncomeTotalBenefitHouseHoldSize = 385,
         
-        [EnumMemberAttribute()]
-        ChildStudentNumber = 386,
+        ChildStudentNumber = StudentNumber,
         
-        [EnumMemberAttribute()]
-        ChildGrade = 387,
+        ChildGrade = Grade,
         
-        [EnumMemberAttribute()]
-        ChildSchoolID = 388,
+        ChildSchoolID = SchoolID,
         
-        [EnumMemberAttribute()]
-        ChildIsHomelessTrue = 389,
+        ChildIsHomelessTrue = IndividualHomeless,
         
-        [EnumMemberAttribute()]
-        ChildIsMigrantTrue = 390,
+        ChildIsMigrantTrue = IndividualMigrant,
         
-        [EnumMemberAttribute()]
-        ChildIsRunawayTrue = 391,
+        ChildIsRunawayTrue = IndividualRunaway,
         
-        [EnumMemberAttribute()]
-        ChildIsHeadStartTrue = 392,
+        ChildIsHeadStartTrue = IndividualHeadStart,
         
-        [EnumMemberAttribute()]
-        ChildFirstName = 393,
+        ChildFirstName = FirstName,
         
-        [EnumMemberAttribute()]
-        ChildLastName = 394,
+        ChildLastName = LastName,
         
-        [EnumMemberAttribute()]
-        ChildDateOfBirth = 395,
+        ChildDateOfBirth = BirthDate,
         
-        [EnumMemberAttribute()]
-        TotalHouseholdMembers = 396,
+        TotalHouseholdMembers = HouseholdMemberCount,
         
-        [EnumMemberAttribute()]
-        AdultSignerLastOrFullName = 397,
+        AdultSignerLastOrFullName = Signer,
         
-        [EnumMemberAttribute()]
-        StudentBenefitNumber = 398,
+        StudentBenefitNumber = StudentBenefit,
         
         [EnumMemberAttribute()]
         StudentTransferedIsCreditValue = 399,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeNotReportPhoneNumber1 = 400,
+        StudentUnearnedIncomeNotReportPhoneNumber1 = Phone1,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeNotReportPhoneNumber2 = 401,
+        StudentUnearnedIncomeNotReportPhoneNumber2 = Phone2,
         
-        [EnumMemberAttribute()]
-        CaseNumber = 402,
+        CaseNumber = BenefitNumber,
         
         [EnumMemberAttribute()]
         StudentCircumstancesHasHSoldFrequency = 403,
@@ -1346,11 +1158,9 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         TotalIncome = 404,
         
-        [EnumMemberAttribute()]
-        StudentSocialSecurityNumber = 405,
+        StudentSocialSecurityNumber = SSN,
         
-        [EnumMemberAttribute()]
-        StudentDoNotHaveSocialSecurityNumber = 406,
+        StudentDoNotHaveSocialSecurityNumber = NoSSN,
         
         [EnumMemberAttribute()]
         StudentUnearnedIncomeStreet = 407,
@@ -1364,101 +1174,69 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         StudentUnearnedIncomeZip = 410,
         
-        [EnumMemberAttribute()]
-        AdultSignerFirstName = 411,
+        AdultSignerFirstName = SignerFirstName,
         
-        [EnumMemberAttribute()]
-        AdultSignerLastName = 412,
+        AdultSignerLastName = SignerLastName,
         
-        [EnumMemberAttribute()]
-        StudentHasNoIncome = 413,
+        StudentHasNoIncome = NoIncome,
         
-        [EnumMemberAttribute()]
-        CheckBenefitNumber = 414,
+        CheckBenefitNumber = BenefitNumber,
         
-        [EnumMemberAttribute()]
-        CheckBenefitNumber2 = 415,
+        CheckBenefitNumber2 = BenefitNumber2,
         
-        [EnumMemberAttribute()]
-        CheckBenefitStateAgency = 416,
+        CheckBenefitStateAgency = BenefitSigner,
         
-        [EnumMemberAttribute()]
-        HhReceives = 417,
+        HhReceives = Homeless,
         
-        [EnumMemberAttribute()]
-        HhReceives2 = 418,
+        HhReceives2 = Migrant,
         
-        [EnumMemberAttribute()]
-        HhReceives3 = 419,
+        HhReceives3 = Runaway,
         
-        [EnumMemberAttribute()]
-        SharedHouseholdBenefits = 420,
+        SharedHouseholdBenefits = Institutionalized,
         
-        [EnumMemberAttribute()]
-        SharedHouseholdBenefits2 = 421,
+        SharedHouseholdBenefits2 = SpecialCircumstance6,
         
-        [EnumMemberAttribute()]
-        WithHousholdBenefits = 422,
+        WithHousholdBenefits = SpecialCircumstance7,
         
-        [EnumMemberAttribute()]
-        HouseholdBenefitMail = 423,
+        HouseholdBenefitMail = BenefitType1,
         
-        [EnumMemberAttribute()]
-        HouseholdBenefitMail2 = 424,
+        HouseholdBenefitMail2 = BenefitType2,
         
-        [EnumMemberAttribute()]
-        HouseholdBenefitMail3 = 425,
+        HouseholdBenefitMail3 = BenefitType3,
         
-        [EnumMemberAttribute()]
-        HouseholdBenefitMail4 = 426,
+        HouseholdBenefitMail4 = BenefitType4,
         
-        [EnumMemberAttribute()]
-        HouseholdBenefitMail5 = 427,
+        HouseholdBenefitMail5 = BenefitType5,
         
-        [EnumMemberAttribute()]
-        IncomeDollarStart1 = 428,
+        IncomeDollarStart1 = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeDollarStart2 = 429,
+        IncomeDollarStart2 = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeDollarStart3 = 430,
+        IncomeDollarStart3 = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        IncomeDollarStart4 = 431,
+        IncomeDollarStart4 = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        StudentFirstDollarAmount = 432,
+        StudentFirstDollarAmount = Income1Dollars,
         
-        [EnumMemberAttribute()]
-        StudentSecondDollarAmount = 433,
+        StudentSecondDollarAmount = Income2Dollars,
         
-        [EnumMemberAttribute()]
-        StudentThirdDollarAmount = 434,
+        StudentThirdDollarAmount = Income3Dollars,
         
-        [EnumMemberAttribute()]
-        StudentFourthDollarAmount = 435,
+        StudentFourthDollarAmount = Income4Dollars,
         
-        [EnumMemberAttribute()]
-        StudentNoIncome = 436,
+        StudentNoIncome = NoIncome,
         
-        [EnumMemberAttribute()]
-        StudentFosterChild = 437,
+        StudentFosterChild = Foster,
         
-        [EnumMemberAttribute()]
-        StudentHomelessChild = 438,
+        StudentHomelessChild = IndividualHomeless,
         
-        [EnumMemberAttribute()]
-        StudentMigrantChild = 439,
+        StudentMigrantChild = IndividualMigrant,
         
-        [EnumMemberAttribute()]
-        StudentRunawayChild = 440,
+        StudentRunawayChild = IndividualRunaway,
         
-        [EnumMemberAttribute()]
-        StudentHeadStartChild = 441,
+        StudentHeadStartChild = IndividualHeadStart,
         
-        [EnumMemberAttribute()]
-        IsStudentCheckbox = 442,
+        IsStudentCheckbox = IsStudent,
         
         [EnumMemberAttribute()]
         FreeReducedFreeFull = 443,
@@ -1472,122 +1250,83 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         FreeReducedForChildCare = 446,
         
-        [EnumMemberAttribute()]
-        DropDown = 447,
+        DropDown = DoNotShare,
         
-        [EnumMemberAttribute()]
-        DropDownFormat = 448,
+        DropDownFormat = Share,
         
-        [EnumMemberAttribute()]
-        DropDownMethod = 449,
+        DropDownMethod = AdditionalProgram3,
         
-        [EnumMemberAttribute()]
-        DropDownFormatMethod = 450,
+        DropDownFormatMethod = AdditionalProgram4,
         
-        [EnumMemberAttribute()]
-        DropDownList = 451,
+        DropDownList = AdditionalProgram5,
         
-        [EnumMemberAttribute()]
-        DropDownDatabase = 452,
+        DropDownDatabase = AdditionalProgram6,
         
-        [EnumMemberAttribute()]
-        DropDownTable = 453,
+        DropDownTable = AdditionalProgram7,
         
-        [EnumMemberAttribute()]
-        DropDownWebServiceMethod = 454,
+        DropDownWebServiceMethod = AdditionalProgram8,
         
-        [EnumMemberAttribute()]
-        List = 455,
+        List = AdditionalProgram9,
         
-        [EnumMemberAttribute()]
-        ListFormat = 456,
+        ListFormat = AdditionalProgram10,
         
-        [EnumMemberAttribute()]
-        ListMethod = 457,
+        ListMethod = AdditionalProgram11,
         
-        [EnumMemberAttribute()]
-        ListFormatMethod = 458,
+        ListFormatMethod = AdditionalProgram12,
         
-        [EnumMemberAttribute()]
-        ListList = 459,
+        ListList = AdditionalProgram13,
         
-        [EnumMemberAttribute()]
-        ListDatabase = 460,
+        ListDatabase = AdditionalProgram14,
         
-        [EnumMemberAttribute()]
-        ListTable = 461,
+        ListTable = AdditionalProgram15,
         
-        [EnumMemberAttribute()]
-        ListWebServiceMethod = 462,
+        ListWebServiceMethod = AdditionalProgram16,
         
-        [EnumMemberAttribute()]
-        CheckBox = 463,
+        CheckBox = AdditionalProgram18,
         
-        [EnumMemberAttribute()]
-        MultipleCheckBox = 464,
+        MultipleCheckBox = AdditionalProgramSigner,
         
-        [EnumMemberAttribute()]
-        TotalHouseholdSize = 465,
+        TotalHouseholdSize = HouseholdMemberCount,
         
-        [EnumMemberAttribute()]
-        Default = 466,
+        Default = IDoNotWishToApply,
         
-        [EnumMemberAttribute()]
-        AttestationOption4 = 467,
+        AttestationOption4 = PFD,
         
-        [EnumMemberAttribute()]
-        RaceAmericanIndianAlaskaNative = 468,
+        RaceAmericanIndianAlaskaNative = Indian,
         
-        [EnumMemberAttribute()]
-        RaceAmericanIndianAlaskaNativeOtherText = 469,
+        RaceAmericanIndianAlaskaNativeOtherText = Hispanic,
         
-        [EnumMemberAttribute()]
-        RaceAsian = 470,
+        RaceAsian = Asian,
         
-        [EnumMemberAttribute()]
-        RaceAsianOtherText = 471,
+        RaceAsianOtherText = Other,
         
-        [EnumMemberAttribute()]
-        RaceBlackAfricanAmerican = 472,
+        RaceBlackAfricanAmerican = Black,
         
-        [EnumMemberAttribute()]
-        RaceBlackAfricanAmericanOtherText = 473,
+        RaceBlackAfricanAmericanOtherText = Race8,
         
-        [EnumMemberAttribute()]
-        RaceNativeHawaiianPacificIslander = 474,
+        RaceNativeHawaiianPacificIslander = Pacific,
         
-        [EnumMemberAttribute()]
-        RaceNativeHawaiianPacificIslanderOtherText = 475,
+        RaceNativeHawaiianPacificIslanderOtherText = Race9,
         
-        [EnumMemberAttribute()]
-        RaceWhite = 476,
+        RaceWhite = White,
         
-        [EnumMemberAttribute()]
-        Ethnicity = 477,
+        Ethnicity = Ethnicity1,
         
-        [EnumMemberAttribute()]
-        EthnicityOtherText = 478,
+        EthnicityOtherText = Ethnicity2,
         
-        [EnumMemberAttribute()]
-        SignatureDate = 479,
+        SignatureDate = DateSigned,
         
-        [EnumMemberAttribute()]
-        Signed = 480,
+        Signed = Signer,
         
-        [EnumMemberAttribute()]
-        SignatureFirstName = 481,
+        SignatureFirstName = SignerFirstName,
         
-        [EnumMemberAttribute()]
-        SignatureLastName = 482,
+        SignatureLastName = SignerLastName,
         
-        [EnumMemberAttribute()]
-        StudentEarned = 483,
+        StudentEarned = ApplicationStudentIncomeDollars,
         
-        [EnumMemberAttribute()]
-        StudentUnearned = 484,
+        StudentUnearned = ApplicationStudentIncomeCents,
         
-        [EnumMemberAttribute()]
-        StudentNetSelfEmployment = 485,
+        StudentNetSelfEmployment = ApplicationStudentIncomeFrequency,
         
         [EnumMemberAttribute()]
         KindergartenIsMarkingApplicationAsStudent = 486,
@@ -1618,29 +1357,21 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         None = 6,
         
-        [EnumMemberAttribute()]
-        Annual = 7,
+        Annual = Annually,
         
-        [EnumMemberAttribute()]
-        TwicePerMonth = 8,
+        TwicePerMonth = TwiceAMonth,
         
-        [EnumMemberAttribute()]
-        Yearly = 9,
+        Yearly = Annually,
         
-        [EnumMemberAttribute()]
-        EveryTwoWeeks = 10,
+        EveryTwoWeeks = EveryOtherWeek,
         
-        [EnumMemberAttribute()]
-        TwiceMonthly = 11,
+        TwiceMonthly = TwiceAMonth,
         
-        [EnumMemberAttribute()]
-        Unknown = 12,
+        Unknown = None,
         
-        [EnumMemberAttribute()]
-        Anually = 13,
+        Anually = Annually,
         
-        [EnumMemberAttribute()]
-        OnDemand = 14,
+        OnDemand = None,
     }
     
     /// <summary>

@@ -87,7 +87,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
             if (firstHHMGroup.Fields.Exists(
                 f =>
                 !f.IsDeleted
-                && (f.FieldTypeID == (int)FieldTypes.RadioButton || f.FieldTypeID == (int)FieldTypes.Number)))
+                && (f.FieldTypeID == (int)FieldTypes.NoIncome || f.FieldTypeID == (int)FieldTypes.Number)))
             {
                 this.rbIncomeYes.IsChecked = true;
 
@@ -106,7 +106,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
                 this.chkFirstName.IsChecked = firstHHMGroup.HasField(FieldTypes.PrintFirstName);
                 this.chkLastName.IsChecked = firstHHMGroup.HasField(FieldTypes.PrintLastName);
-                this.chkNoIncome.IsChecked = firstHHMGroup.HasField(FieldTypes.RadioButton);
+                this.chkNoIncome.IsChecked = firstHHMGroup.HasField(FieldTypes.NoIncome);
                 this.chkDollars.IsChecked = firstHHMGroup.HasField(FieldTypes.Number);
                 this.chkCents.IsChecked = firstHHMGroup.HasField(FieldTypes.NumberCents);
 
@@ -206,7 +206,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                 this.lblWarning.Visibility = Visibility.Visible;
 
                 this.chkCents.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.NumberCents);
-                this.chkNoIncome.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.RadioButton);
+                this.chkNoIncome.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.NoIncome);
 
                 var inc = group.Fields.SingleOrDefault(f => f.FieldTypeID == 63 /* Frequency Optons */);
 
@@ -304,7 +304,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
                 FormUtility.AddRemoveField(
                     groupHH,
-                    FieldTypes.RadioButton,
+                    FieldTypes.NoIncome,
                     !hasIncome || !this.chkNoIncome.IsChecked.Value,
                     "No Income", string.Empty);
 

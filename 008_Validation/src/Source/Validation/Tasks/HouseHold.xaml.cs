@@ -73,7 +73,7 @@ namespace Validation.Tasks
             var dollar3Field = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.IncomeDollarStart3);
             var dollar4Field = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.IncomeDollarStart4);
             var noIncomeField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.NoIncome);
-            var fosterField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.FosterChild);
+            var fosterField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.Foster);
             var firstNameField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.FirstName);
             var lastNameField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.LastName);
 

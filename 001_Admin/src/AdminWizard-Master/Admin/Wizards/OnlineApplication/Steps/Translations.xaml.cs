@@ -69,7 +69,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
             ProcessGroups(GroupTypes.Application, language);
             ProcessGroups(GroupTypes.Student, language);
-            ProcessGroups(GroupTypes.Household, language);
+            ProcessGroups(GroupTypes.HouseholdMember, language);
 
             Wizard.Bundle.FrequencyTypeTranslations.Where(t => t.Language == Languages.English).ToList().ForEach(t =>
             {
@@ -105,7 +105,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                         spStudents.Children.Add(control);
                     });
                     break;
-                case GroupTypes.Household:
+                case GroupTypes.HouseholdMember:
                     list.ToList().ForEach(t =>
                     {
                         TranslationControl control = new TranslationControl(t, Wizard.Bundle.FieldTypeTranslations.SingleOrDefault(ot => ot.Language != Languages.English && ot.Language == language && ot.Type == t.Type && ot.GroupType == t.GroupType));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Common.Classes;
 using Proxy_X.MealApplicationService;
 
@@ -61,7 +62,8 @@ namespace Admin.Wizards.CustomExport
                     }
                 }
 
-                return FieldType.ToString();
+                // the contract's name of the field type (its aliases share the value)
+                return typeof(FieldTypes).GetFields().First(f => f.IsDefined(typeof(System.Runtime.Serialization.EnumMemberAttribute), false) && FieldType.Equals(f.GetValue(null))).Name;
             }
         }
     }
