@@ -1,12 +1,15 @@
 // Stand-in for the TWAIN scanner device (ScanUtility, outside code no registry serves): a plain WPF element.
-// The selected source (Scanner.Settings.ScannerID) is a folder; Acquire "scans" its image files in name order,
-// saving each as a png in the working directory and raising one PageDone per file, then BatchDone.
+// The selected source (Scanner.Settings.ScannerID) is a folder; Acquire starts a batch of its image files in name
+// order and returns; as a device does, the pages come afterwards on the control's dispatcher, each saved as a png
+// in the working directory and handed over by one PageDone, then BatchDone. A file that cannot be read is skipped.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Controls;
+using System.Windows.Threading;
 using Proxy_X.MealApplicationService;
 
 namespace ScanUtility
@@ -66,34 +69,55 @@ namespace ScanUtility
             if (!_deviceOpen)
                 InitializeDevice();
 
-            var files = Directory.GetFiles(Scanner.Settings.ScannerID)
+            var files = new Queue<string>(Directory.GetFiles(Scanner.Settings.ScannerID)
                 .Where(f => ImageExtensions.Contains(Path.GetExtension(f).ToLowerInvariant()))
-                .OrderBy(f => f, StringComparer.OrdinalIgnoreCase)
-                .ToList();
+                .OrderBy(f => f, StringComparer.OrdinalIgnoreCase));
 
             if (files.Count == 0)
                 return false;
 
-            var imageNumber = ImageCounter;
-            foreach (var file in files)
-            {
-                var args = new PageDoneEventArgs { Filename = Path.Combine(_workDirectory, Guid.NewGuid().ToString() + ".png"), ImageNumber = ++imageNumber };
+            HandOver(files, ImageCounter);
+            return true;
+        }
 
+        /// <summary>Queues the next page on the dispatcher behind input and rendering, so the window stays free.</summary>
+        private void HandOver(Queue<string> files, int imageNumber)
+        {
+            Dispatcher.BeginInvoke(DispatcherPriority.Background, new Action(() => NextPage(files, imageNumber)));
+        }
+
+        /// <summary>Hands over one page (the next is queued once its PageDone returns), or BatchDone after the last.</summary>
+        private void NextPage(Queue<string> files, int imageNumber)
+        {
+            if (files.Count == 0)
+            {
+                if (BatchDone != null)
+                    BatchDone(this, EventArgs.Empty);
+                return;
+            }
+
+            var file = files.Dequeue();
+            var args = new PageDoneEventArgs { Filename = Path.Combine(_workDirectory, Guid.NewGuid().ToString() + ".png"), ImageNumber = imageNumber + 1 };
+
+            try
+            {
                 using (var page = new Bitmap(file))
                 {
                     args.ImageHorizontalResolution = Convert.ToInt32(page.HorizontalResolution);
                     args.ImageVerticalResolution = Convert.ToInt32(page.VerticalResolution);
                     page.Save(args.Filename, ImageFormat.Png);
                 }
-
-                if (PageDone != null)
-                    PageDone(this, args);
+            }
+            catch (Exception)
+            {
+                HandOver(files, imageNumber);
+                return;
             }
 
-            if (BatchDone != null)
-                BatchDone(this, EventArgs.Empty);
+            if (PageDone != null)
+                PageDone(this, args);
 
-            return true;
+            HandOver(files, args.ImageNumber);
         }
 
         /// <summary>Selects the source to scan from: a folder of page images.</summary>
