@@ -581,24 +581,6 @@ namespace Proxy_X.MealApplicationService {
             this.GetFilteredLookupAsync(username, password, null);
         }
         
-        public void GetPayloadAsync(PayloadRequest request) {
-            this.GetPayloadAsync(request, null);
-        }
-        
-        public void GetPayloadAsync(PayloadRequest request, object userState) {
-            if ((this.onBeginGetPayloadDelegate == null)) {
-                this.onBeginGetPayloadDelegate = new BeginOperationDelegate(this.OnBeginGetPayload);
-            }
-            if ((this.onEndGetPayloadDelegate == null)) {
-                this.onEndGetPayloadDelegate = new EndOperationDelegate(this.OnEndGetPayload);
-            }
-            if ((this.onGetPayloadCompletedDelegate == null)) {
-                this.onGetPayloadCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPayloadCompleted);
-            }
-            base.InvokeAsync(this.onBeginGetPayloadDelegate, new object[] {
-                        request}, this.onEndGetPayloadDelegate, this.onGetPayloadCompletedDelegate, userState);
-        }
-        
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
