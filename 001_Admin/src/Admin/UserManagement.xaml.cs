@@ -113,6 +113,7 @@ namespace Admin
                         CustomDialog.Show(args1.Result, CustomDialog.Icons.Success);
                    }
                };
+               user.Password = txtPassword.Password;
                user.UserModules = new ObservableCollection<UserModule>(spPhysicalModules.Children.Cast<CheckBox>().Where(cb => cb.IsChecked.Value).Select(cb => new UserModule { ModuleID = (int)cb.Tag, UserID = user.ID }));
                 user.UserFunctions = new ObservableCollection<UserFunction>(spFunctions.Children.Cast<CheckBox>().Where(cb => cb.IsChecked.Value).Select(cb => new UserFunction { FunctionID = (int)cb.Tag, UserID = user.ID }));
 

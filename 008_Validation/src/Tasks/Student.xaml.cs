@@ -210,10 +210,10 @@ namespace Validation.Tasks
             _currentStudent.LastName = record.LN;
             _currentStudent.MatchCount = 1;
           }
-          else if (records.Count() > 1)
-            indEditor.OpenTAFL();
 
           indEditor.Load(Application, _currentStudent, Form);
+          if (records.Count() > 1)
+            indEditor.OpenTAFL();
 
           if (_currentStudent == null)
             return;

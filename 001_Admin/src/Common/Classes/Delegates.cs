@@ -277,6 +277,10 @@ namespace Admin.Wizards.OnlineApplication.Steps
             chkNoSSN.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.NoSSN));
             chkSSN.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.SSN));
             chkIDoNotWishToApply.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.NoApply));
+            chkDateSigned.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.DateSigned));
+            chkSigner.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.SignerTextAllCaps));
+            chkSignerFirstName.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.SignerFirstName));
+            chkSignerLastName.IsChecked = (Common.Classes.FormUtility.HasField(appGroup, FieldTypes.SignerLastName));
             chkPreSigner.IsChecked = (Wizard.GetOnlineSettingValue(Types.AllowPresigner) == true.ToString());
         }
 

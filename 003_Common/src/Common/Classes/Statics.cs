@@ -292,6 +292,7 @@ namespace Common.Classes
                 {
                     HandleError(args.Error, "Service error getting the student lookup.");
                     client.Abort();
+                    StudentLookup = new List<StudentLookupRecord>();
                 }
                 else
                 {
@@ -306,7 +307,7 @@ namespace Common.Classes
             client.GetLookupAsync(Username, Password);
         }
 
-        /// <summary>Gets the form; FormRequested is raised with the form as its sender.</summary>
+        /// <summary>Gets the form; FormRequested is raised with the form (null on a service error) as its sender.</summary>
         public static void GetForm(int formID)
         {
             var client = Client;
@@ -316,6 +317,8 @@ namespace Common.Classes
                 {
                     HandleError(args.Error, "Service error getting Form.");
                     client.Abort();
+                    if (FormRequested != null)
+                        FormRequested(null, EventArgs.Empty);
                 }
                 else
                 {

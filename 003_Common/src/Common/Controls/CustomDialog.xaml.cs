@@ -30,7 +30,7 @@ namespace Common.Controls
         {
             InitializeComponent();
 
-            CustomDialogResult = Result.None;
+            CustomDialogResult = buttons == Buttons.YesNo ? Result.No : Result.None;
             lblMessage.Text = message;
             SetIcon(icon);
 

@@ -78,7 +78,7 @@ namespace MealApplications.Dialogs
             {
                 var dlg = new CustomDialog("Are you sure you wish to cancel composing this message?", CustomDialog.Icons.Question, CustomDialog.Buttons.YesNo);
                 dlg.ShowDialog();
-                if (dlg.CustomDialogResult == CustomDialog.Result.No)
+                if (dlg.CustomDialogResult == CustomDialog.Result.Yes)
                     DialogResult = false;
             }
         }
