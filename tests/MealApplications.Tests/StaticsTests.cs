@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ServiceModel;
 using Common.Classes;
 using Proxy_X.MealApplicationService;
 using Xunit;
@@ -38,6 +39,23 @@ namespace MealApplications.Tests
             Statics.Years = new List<Year> { new Year { ID = 3, IsEnabled = false }, new Year { ID = 2, IsEnabled = true }, new Year { ID = 1, IsEnabled = true } };
 
             Assert.Equal(2, Statics.CurrentYear.ID);
+        }
+
+        [Fact]
+        public void AnHttpsEndpointGetsTransportSecurity()
+        {
+            try
+            {
+                Statics.StrataAppsEndPoint = "https://meals.example.org/MealApplicationService.svc";
+                Assert.Equal(BasicHttpSecurityMode.Transport, ((BasicHttpBinding)Statics.Client.Endpoint.Binding).Security.Mode);
+
+                Statics.StrataAppsEndPoint = "http://localhost/MealApplicationService.svc";
+                Assert.Equal(BasicHttpSecurityMode.None, ((BasicHttpBinding)Statics.Client.Endpoint.Binding).Security.Mode);
+            }
+            finally
+            {
+                Statics.StrataAppsEndPoint = null;
+            }
         }
     }
 }

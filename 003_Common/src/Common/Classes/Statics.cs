@@ -58,22 +58,24 @@ namespace Common.Classes
 
         public static MealApplicationServiceClient Client
         {
-            get { return new MealApplicationServiceClient(CreateBinding(), new EndpointAddress(StrataAppsEndPoint)); }
+            get { return new MealApplicationServiceClient(CreateBinding(StrataAppsEndPoint), new EndpointAddress(StrataAppsEndPoint)); }
         }
 
         public static UpdatesServiceClient UpdatesClient
         {
-            get { return new UpdatesServiceClient(CreateBinding(), new EndpointAddress(UpdatesEndPoint)); }
+            get { return new UpdatesServiceClient(CreateBinding(UpdatesEndPoint), new EndpointAddress(UpdatesEndPoint)); }
         }
 
         public static ExportServiceClient ExportClient
         {
-            get { return new ExportServiceClient(CreateBinding(), new EndpointAddress(ExportEndPoint)); }
+            get { return new ExportServiceClient(CreateBinding(ExportEndPoint), new EndpointAddress(ExportEndPoint)); }
         }
 
-        private static BasicHttpBinding CreateBinding()
+        /// <summary>The binding for an endpoint: transport security (SSL) when the endpoint is https, plain otherwise.</summary>
+        private static BasicHttpBinding CreateBinding(string endPoint)
         {
-            return new BasicHttpBinding
+            var secure = endPoint != null && endPoint.StartsWith("https:", StringComparison.OrdinalIgnoreCase);
+            return new BasicHttpBinding(secure ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None)
             {
                 MaxBufferSize = int.MaxValue,
                 MaxReceivedMessageSize = int.MaxValue,
