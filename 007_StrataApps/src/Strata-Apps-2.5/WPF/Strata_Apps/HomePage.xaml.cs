@@ -36,8 +36,9 @@ namespace MealApplications
 
             if (Statics.License.HasScan)
             {
-                txtClicksLeft.Text = "You have " + Statics.License.LicenseLevel + " clicks left in your license.";
-                if (ScansLeftMessage != null) ScansLeftMessage(Statics.License.LicenseLevel, EventArgs.Empty);
+                var clicksLeft = Math.Max(0, Statics.License.LicenseLevel - Statics.CurrentAppCount);
+                txtClicksLeft.Text = "You have " + clicksLeft + " clicks left in your license.";
+                if (ScansLeftMessage != null) ScansLeftMessage(clicksLeft, EventArgs.Empty);
             }
 
             if (btnValidation.Visibility == Visibility.Visible)
