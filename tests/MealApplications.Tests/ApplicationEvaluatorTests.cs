@@ -45,7 +45,7 @@ namespace MealApplications.Tests
         {
             Assert.True(ApplicationEvaluator.CanEditIndividual(new Individual { State = States.New }));
             Assert.True(ApplicationEvaluator.CanEditIndividual(new Individual { State = States.NotInDatabase }));
-            Assert.False(ApplicationEvaluator.CanEditIndividual(new Individual { State = States.DCReduced }));
+            Assert.False(ApplicationEvaluator.CanEditIndividual(new Individual { State = States.DirectCertReduced }));
         }
 
         [Fact]

@@ -71,6 +71,17 @@ namespace MealApplications.Tests
         }
 
         [Fact]
+        public void ADirectCertReducedStudentIsReducedUnlessIgnored()
+        {
+            var student = TestData.Student();
+            student.State = States.DirectCertReduced;
+            var application = TestData.Application(new[] { student }, new[] { TestData.Member(TestData.Income(200000, FrequencyTypes.Annually)) });
+
+            Assert.Equal(Determination.Reasons.DirectCertReduced, Eligibility.MakeDetermination(application, student).Reason);
+            Assert.Equal(Determination.Statuses.Paid, Eligibility.MakeDetermination(application, student, true).Status);
+        }
+
+        [Fact]
         public void HomelessStudentsMakeASpecialCircumstanceUnlessTheDistrictEvaluatesIncome()
         {
             var student = TestData.Student();

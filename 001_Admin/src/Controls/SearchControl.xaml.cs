@@ -46,8 +46,8 @@ namespace Admin.Controls
                              case SearchByType.ApprovalDate:
                              case SearchByType.Amount:
                              case SearchByType.ApplicationSource:
-                             case SearchByType.ApplicationState:
-                             case SearchByType.BrokenRuleId:
+                             case SearchByType.State:
+                             case SearchByType.BrokenRules:
                              case SearchByType.DissapprovalDate:
                              case SearchByType.FirstName:
                              case SearchByType.IsApproved:
@@ -198,7 +198,7 @@ namespace Admin.Controls
                         dpValue.Visibility = Visibility.Visible;
                         SetAllOperators(true);
                         break;
-                    case SearchByType.BrokenRuleId:
+                    case SearchByType.BrokenRules:
                         cboValue.Visibility = Visibility.Visible;
                         LoadBrokenRules();
                         SetAllOperators(false);
@@ -211,7 +211,7 @@ namespace Admin.Controls
                         SetAllOperators(false);
                         break;
                   
-                    case SearchByType.ApplicationState:
+                    case SearchByType.State:
                         cboValue.Visibility = Visibility.Visible;
                         LoadState();
                         SetAllOperators(true);
@@ -238,6 +238,20 @@ namespace Admin.Controls
                         cboValue.SelectedIndex = 0;
                         SetAllOperators(false);
                         break;
+                    case AuditSearchByType.MealStatus:
+                        cboValue.Visibility = Visibility.Visible;
+                        cboValue.Items.Add(CreateComboBoxItem(MealStatus.Free, (int)MealStatus.Free));
+                        cboValue.Items.Add(CreateComboBoxItem(MealStatus.Reduced, (int)MealStatus.Reduced));
+                        cboValue.Items.Add(CreateComboBoxItem(MealStatus.Paid, (int)MealStatus.Paid));
+                        cboValue.SelectedIndex = 0;
+                        SetAllOperators(false);
+                        break;
+                    case AuditSearchByType.ApplicationId:
+                    case AuditSearchByType.BatchId:
+                    case AuditSearchByType.StudentNumber:
+                    case AuditSearchByType.SchoolID:
+                    case AuditSearchByType.Grade:
+                    case AuditSearchByType.Validator:
                     case AuditSearchByType.FirstName:
                     case AuditSearchByType.LastName:
                     case AuditSearchByType.LoginId:
@@ -249,6 +263,10 @@ namespace Admin.Controls
                         txtValue.Visibility = Visibility.Visible;
                         SetAllOperators(true);
                         break;
+                    case AuditSearchByType.BirthDate:
+                    case AuditSearchByType.ScanDate:
+                    case AuditSearchByType.ValidationDate:
+                    case AuditSearchByType.ExportDate:
                     case AuditSearchByType.AdminActionDate:
                     case AuditSearchByType.AdministratorApprovedDate:
                     case AuditSearchByType.ApplicationDate:
@@ -256,6 +274,8 @@ namespace Admin.Controls
                         dpValue.Visibility = Visibility.Visible;
                         SetAllOperators(true);
                         break;
+                    case AuditSearchByType.DirectCert:
+                    case AuditSearchByType.Verification:
                     case AuditSearchByType.AdministratorApproved:
                     case AuditSearchByType.AuthorApproved:
                         cboValue.Visibility = Visibility.Visible;

@@ -103,8 +103,8 @@ namespace Common.Classes
         public static bool ApplicationHasBeenProcessed(Application application)
         {
             return application.Students.TrueForAll(s => 
-                                                    s.State == States.Free ||
-                                                    s.State == States.Reduced ||
+                                                    s.State == States.MealStatusFree ||
+                                                    s.State == States.MealStatusReduced ||
                                                     s.State == States.NotReported ||
                                                     s.State == States.FreeHomeless ||
                                                     s.State == States.FreeDcb ||
@@ -119,9 +119,9 @@ namespace Common.Classes
         public static bool ApplicationCanBeEdited(Application application)
         {
             return !application.Students.Exists(s => 
-                                                s.State == States.Free ||
+                                                s.State == States.MealStatusFree ||
                                                 s.State == States.NoActionHeadStart ||
-                                                s.State == States.Reduced || 
+                                                s.State == States.MealStatusReduced || 
                                                 s.State == States.FreeFoster);
         }
 

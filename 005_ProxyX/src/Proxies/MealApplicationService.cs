@@ -62,14 +62,11 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Database = 10,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        MealApplication = 11,
+        MealApplication = Admin,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Admin_PreProcessing = 12,
+        Admin_PreProcessing = Admin,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ValidationAuto = 13,
+        ValidationAuto = AutoProcess,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         INR = 14,
@@ -126,11 +123,9 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         WellnessAdmin = 7,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NotSet = 8,
+        NotSet = None,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Home = 9,
+        Home = None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -755,28 +750,7 @@ namespace Proxy_X.MealApplicationService {
         SLCApprovalDate = 23,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        BrokenRuleId = 24,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
         IsApproved = 25,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ApplicationState = 26,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Status = 27,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NoLongerDirectlyCertified = 28,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NoLongerOnVerification = 29,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NoLongerFree = 30,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        NoLongerReduced = 31,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NumOfRows = 32,
@@ -871,34 +845,7 @@ namespace Proxy_X.MealApplicationService {
         DirectCertReduced = 16,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
-        Missing = 17,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Verify = 18,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        DirectCertified = 19,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        DirectCertifiedReduced = 20,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Void = 21,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        POSNotConfirmed = 22,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Free = 23,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Reduced = 24,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
         Incomplete = 25,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        InExport = 26,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NotReported = 27,
@@ -947,9 +894,6 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Validation_Entry = 42,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        DCReduced = 43,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Pending = 44,

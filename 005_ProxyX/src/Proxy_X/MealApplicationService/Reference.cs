@@ -36,8 +36,7 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         ControlPanel = 8,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Unknown = 9,
+        Unknown = None,
     }
     
     /// <summary>
@@ -53,9 +52,6 @@ namespace Proxy_X.MealApplicationService {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Online = 1,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Scanner = 2,
     }
     
     /// <summary>

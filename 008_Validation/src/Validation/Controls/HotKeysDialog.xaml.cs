@@ -20,7 +20,7 @@ namespace Validation.Controls
                 new KeyValuePair<string, string>("Ctrl+Alt+K", "Show the hot keys")
             };
 
-            if (source == ApplicationSourceType.Scanner)
+            if (source == ApplicationSourceType.Paper)
             {
                 hotKeys.Add(new KeyValuePair<string, string>("Enter", "Check the current task and go to the next task"));
                 hotKeys.Add(new KeyValuePair<string, string>("Shift+B", "Undo the current task and go back to the previous task"));

@@ -55,7 +55,7 @@ namespace Admin.Dialogs
                 CustomDialog.Show(args.Result + " student(s) moved to Export.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                 DialogResult = true;
             };
-            client.RouteStudentsByStudentIDsAsync(Statics.Username, Statics.Password, Statics.UserID.ToString(), new ObservableCollection<int>(_students.Select(st => st.ID)), States.InExport, DateTimeOffset.Now);
+            client.RouteStudentsByStudentIDsAsync(Statics.Username, Statics.Password, Statics.UserID.ToString(), new ObservableCollection<int>(_students.Select(st => st.ID)), States.Export, DateTimeOffset.Now);
         }
 
         private void btnCancel_Click(object sender, RoutedEventArgs e)

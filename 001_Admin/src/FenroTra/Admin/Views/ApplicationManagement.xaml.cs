@@ -266,73 +266,73 @@ namespace Admin
 			switch (queryType)
 			{
 				case PremadeQueries.InHold:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Hold).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.Hold).ToString() });
 					break;
 
 				case PremadeQueries.MissingIds:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Missing).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.MissingId).ToString() });
 					break;
 
 				case PremadeQueries.OnVerification:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Verify).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.OnVerification).ToString() });
 					break;
 
 				case PremadeQueries.DirectCert:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.DirectCertified).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.DirectCert).ToString() });
 					break;
 
 				case PremadeQueries.DirectCertReduced:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.DirectCertifiedReduced).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.DirectCertReduced).ToString() });
 					break;
 
 				case PremadeQueries.Deleted:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Void).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.Deleted).ToString() });
 					break;
 
 				case PremadeQueries.POSUnconfirmed:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.POSNotConfirmed).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.POSUnconfirmed).ToString() });
 					break;
 
 				case PremadeQueries.MealStatusFree:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Free).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.MealStatusFree).ToString() });
 					break;
 
 				case PremadeQueries.MealStatusReduced:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Reduced).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.MealStatusReduced).ToString() });
 					break;
 
 				case PremadeQueries.WaitingForValidation:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Incomplete).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.Incomplete).ToString() });
 					break;
 				case PremadeQueries.InExport:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.InExport).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.Export).ToString() });
 					break;
 
 				case PremadeQueries.InExportVerify:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.ExportVerify).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.ExportVerify).ToString() });
 					break;
 
 				case PremadeQueries.Exported:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Exported).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.Exported).ToString() });
 					break;
 
 				case PremadeQueries.InTransmission:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.Status, SearchValue = ((int)States.Export).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.State, SearchValue = ((int)States.InTransmission).ToString() });
 					break;
 
 				case PremadeQueries.StudentsNoLongerDirectlyCertified:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.NoLongerDirectlyCertified, SearchValue = ((int)States.DirectCertified).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.StudentsNoLongerDirectlyCertified, SearchValue = ((int)States.DirectCert).ToString() });
 					break;
 
 				case PremadeQueries.StudentsNoLongerOnVerification:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.NoLongerOnVerification, SearchValue = ((int)States.Verify).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.StudentsNoLongerOnVerification, SearchValue = ((int)States.OnVerification).ToString() });
 					break;
 
 				case PremadeQueries.StudentsNoLongerFree:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.NoLongerFree, SearchValue = ((int)States.Free).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.StudentsNoLongerFree, SearchValue = ((int)States.MealStatusFree).ToString() });
 					break;
 				case PremadeQueries.StudentsNoLongerReduced:
-					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.NoLongerReduced, SearchValue = ((int)States.Reduced).ToString() });
+					searchParameters.Add(new SearchParameter() { SearchType = SearchByType.StudentsNoLongerReduced, SearchValue = ((int)States.MealStatusReduced).ToString() });
 					break;
 			}
 			SendSearch(searchParameters, orderParameters, showCountDisplay);

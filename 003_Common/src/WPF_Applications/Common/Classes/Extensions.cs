@@ -270,7 +270,7 @@ namespace Common.Classes
                 return new Determination(Determination.Statuses.Free, Determination.Reasons.Benefit, 0);
             else if (ApplicationEvaluator.IsSpecialCircumstance(application))
                 return new Determination(Determination.Statuses.Free, Determination.Reasons.SpecialCircumstance, 0);
-            else if (student.State == States.DCReduced && !ignoreDCReduced)
+            else if (student.State == States.DirectCertReduced && !ignoreDCReduced)
             {
                 return new Determination(Determination.Statuses.DCReduced, Determination.Reasons.DirectCertReduced, 0);
             }

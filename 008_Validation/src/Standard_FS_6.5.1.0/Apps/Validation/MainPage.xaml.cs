@@ -25,7 +25,7 @@ namespace Validation
             set;
         }
 
-        private MealApplicationService.ApplicationSourceType _appSource = MealApplicationService.ApplicationSourceType.Scanner;
+        private MealApplicationService.ApplicationSourceType _appSource = MealApplicationService.ApplicationSourceType.Paper;
         private MealApplicationService.Application _currentApp = null;
         private List<TaskBase> _taskList = new List<TaskBase>();
         private TaskBase _currentTask = null;
@@ -110,7 +110,7 @@ namespace Validation
                 }
                 else
                 {
-                    _appSource = MealApplicationService.ApplicationSourceType.Scanner;
+                    _appSource = MealApplicationService.ApplicationSourceType.Paper;
                     appEditor.Visibility = System.Windows.Visibility.Collapsed;
                     imageViewer.LoadImage(_currentApp.Images[0].Bytes);
                     MealApplicationService.Application updatedApp = InitializeApplication();
@@ -563,7 +563,7 @@ namespace Validation
                     switch (e.Key)
                     {
                         case Key.B:
-                            if (_appSource == MealApplicationService.ApplicationSourceType.Scanner)
+                            if (_appSource == MealApplicationService.ApplicationSourceType.Paper)
                             {
                                 LoadPreviousTask(true);
                                 e.Handled = true;
@@ -576,7 +576,7 @@ namespace Validation
                     switch (e.Key)
                     {
                         case Key.Enter:
-                            if (_appSource == MealApplicationService.ApplicationSourceType.Scanner)
+                            if (_appSource == MealApplicationService.ApplicationSourceType.Paper)
                             {
                                 ValidateCurrentTask();
                                 if (!(_currentTask is Summary)) e.Handled = true;
