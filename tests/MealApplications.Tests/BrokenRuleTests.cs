@@ -12,9 +12,13 @@ namespace MealApplications.Tests
     {
         private readonly Field _phone = NewField(1, FieldTypes.StudentUnearnedIncomeNotReportPhoneNumber1);
         private readonly Field _memberCount = NewField(2, FieldTypes.TotalHouseholdMembers);
+        private readonly Field _ssn = NewField(3, FieldTypes.SSN);
+        private readonly Field _street = NewField(4, FieldTypes.Address1);
         private readonly Form _form;
-        private readonly Rule _phoneRule = new Rule { ID = 77, Type = RuleTypes.PhoneNumber1DidNotPassValidation, ErrorMessage = "Phone 1 is not valid", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Error };
-        private readonly Rule _countRule = new Rule { ID = 80, Type = RuleTypes.MemberCountMustMatchIndividuals, ErrorMessage = "Member count does not match", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
+        private readonly Rule _phoneRule = new Rule { ID = 77, Type = RuleTypes.Phone_number_is_invalid, ErrorMessage = "Phone 1 is not valid", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Error };
+        private readonly Rule _ssnRule = new Rule { ID = 27, Type = RuleTypes.SSN_is_required, ErrorMessage = "SSN is required", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
+        private readonly Rule _addressRule = new Rule { ID = 49, Type = RuleTypes.Address_is_required, ErrorMessage = "Address is required", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
+        private readonly Rule _countRule = new Rule { ID = 80, Type = RuleTypes.Invalid_household_member_count, ErrorMessage = "Member count does not match", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
 
         public BrokenRuleTests()
         {
@@ -23,7 +27,7 @@ namespace MealApplications.Tests
             {
                 Groups = new ObservableCollection<Group>
                 {
-                    new Group { ID = 1, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _phone, _memberCount } },
+                    new Group { ID = 1, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _phone, _memberCount, _ssn, _street, NewField(5, FieldTypes.City), NewField(6, FieldTypes.State), NewField(7, FieldTypes.Zip) } },
                 }
             };
         }
@@ -77,6 +81,26 @@ namespace MealApplications.Tests
 
             application.BenefitNumber = "SNAP123";
             Assert.Empty(Evaluate(application));
+        }
+
+        [Fact]
+        public void TheServicesSsnAndAddressRulesCheckWhatTheEditorStored()
+        {
+            var application = TestData.Application(new[] { TestData.Student() }, new[] { TestData.Member() });
+            application.HasNoSSN = "0";
+            application.Address1 = " ";
+            application.City = "Juneau";
+            application.State = "AK";
+            application.Zip = "99801";
+            var rules = new List<Rule> { _ssnRule, _addressRule };
+
+            Assert.Equal(new[] { 27, 49 }, BrokenRule.EvaluateRules(_form, application, null, rules, true).Select(b => b.RuleID));
+            Assert.Equal(27, Assert.Single(_ssn.BrokenRules).RuleID);
+            Assert.Equal(49, Assert.Single(_street.BrokenRules).RuleID);
+
+            application.SSN = "1234";
+            Assert.Equal(49, Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true)).RuleID);
+            Assert.Empty(_ssn.BrokenRules);
         }
     }
 }

@@ -498,38 +498,28 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Invalid_student_benefit_number = 56,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMemberMustHaveIncomeValue = 57,
+        StudentMemberMustHaveIncomeValue = Benefit_type_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveStudentNumber = 58,
+        StudentMustHaveStudentNumber = Not_all_students_have_student_numbers,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveSigner = 59,
+        StudentMustHaveSigner = Special_eligibility_applications_cannot_have_household_members,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveSignerAndFosterAndStudentInfoHasZeroMembers = 60,
+        StudentMustHaveSignerAndFosterAndStudentInfoHasZeroMembers = Foster_applications_cannot_have_household_members,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        DuplicateStudentIDsNotAllowed = 61,
+        DuplicateStudentIDsNotAllowed = Duplicate_student_benefit_number,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveIncome = 62,
+        StudentMustHaveIncome = Application_has_foster_students,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentBenefitNumberNotAllowed = 63,
+        StudentBenefitNumberNotAllowed = Student_has_benefit_number,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentBenefitNumberMustBeValid = 64,
+        StudentBenefitNumberMustBeValid = Invalid_student_benefit_number,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        BenefitMustBeValidForMatchingID = 65,
+        BenefitMustBeValidForMatchingID = Not_all_students_are_Direct_Cert,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         TransferredIsCreditValueMustBeFalse = 66,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustBeMarkedAsStudent = 67,
+        StudentMustBeMarkedAsStudent = Child_is_student_indication,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StudentWithoutAdultSignatureMessage = 68,
@@ -555,38 +545,27 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         PhoneNumber2DidNotPassValidation = 75,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustReportIncomeMinorStudentsAdultRole = 76,
+        StudentMustReportIncomeMinorStudentsAdultRole = All_household_member_incomes_must_be_reported,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        PhoneNumber1DidNotPassValidation = 77,
+        PhoneNumber1DidNotPassValidation = Phone_number_is_invalid,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        EitherNonFirstNameRequiredStudentNotMinorAndAdultWithoutSignature = 78,
+        EitherNonFirstNameRequiredStudentNotMinorAndAdultWithoutSignature = Phone_number_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        FieldMustMatchPattern = 79,
+        FieldMustMatchPattern = Invalid_benefit_number,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        MemberCountMustMatchIndividuals = 80,
+        MemberCountMustMatchIndividuals = Invalid_household_member_count,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        IncomeMustNotExceedLimit = 81,
+        IncomeMustNotExceedLimit = Household_income_total_exceeded,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        MustBeSigned = 82,
+        MustBeSigned = Signature_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SSNRequired = 83,
+        SSNRequired = SSN_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentSpecialCircumstancesMustHaveIncome = 84,
+        StudentSpecialCircumstancesMustHaveIncome = Application_is_marked_as_Special_Circumstance,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentsMustHaveIncome = 85,
+        StudentsMustHaveIncome = Address_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentUnearnedIncomeStreetMustBeOfDesignatedState = 86,
+        StudentUnearnedIncomeStreetMustBeOfDesignatedState = Address_state_is_invalid,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StudentIncomeFrequencyWeekly = 87,
@@ -594,83 +573,57 @@ namespace Proxy_X.MealApplicationService {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         StudentIncomeFrequencyWeeklyMemberCountMustBeZero = 88,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RequiredOnlineOnly = 89,
+        RequiredOnlineOnly = Email_is_invalid,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        EmailRequired = 90,
+        EmailRequired = Email_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        RequiredOnlineOnly_AdultSigner = 91,
+        RequiredOnlineOnly_AdultSigner = Guardian_print_name_is_missing_or_incomplete,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentsMustHaveEmailIfAnyStudentHasEmail = 92,
+        StudentsMustHaveEmailIfAnyStudentHasEmail = Students_are_missing_from_the_household,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentsCannotHaveEmailIfNoStudentsHasEmail = 93,
+        StudentsCannotHaveEmailIfNoStudentsHasEmail = Multiple_household_ids_present_on_the_application,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveSSN = 94,
+        StudentMustHaveSSN = Students_are_in_different_Point_of_Sales,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveStudentInfoHasZeroMembers = 95,
+        StudentMustHaveStudentInfoHasZeroMembers = No_household_members_on_the_application,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentNoHouseholdIncomeFrequencyWeekly = 96,
+        StudentNoHouseholdIncomeFrequencyWeekly = Student_income_must_be_0_or_greater_for_a_foster_application,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveSSNIfAdultsAndAllOtherStudentsHaveSSN = 97,
+        StudentMustHaveSSNIfAdultsAndAllOtherStudentsHaveSSN = Foster_special_circumstance_or_benefit_applications_cannot_have_an_SSN,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveSSNIfAdultsAndAnyOtherStudentHasSSN = 98,
+        StudentMustHaveSSNIfAdultsAndAnyOtherStudentHasSSN = Foster_special_circumstance_or_benefit_applications_cannot_have_No_SSN_selected,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveValue = 99,
+        StudentMustHaveValue = Invalid_benefit_number,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentShouldNotHaveValueIfFoster = 100,
+        StudentShouldNotHaveValueIfFoster = Foster_or_special_circumstance_application_household_member_count_must_be_1,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentShouldNotHaveValueIfIncomeIsReported = 101,
+        StudentShouldNotHaveValueIfIncomeIsReported = Benefit_application_household_member_count_must_be_0,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentSocialSecurityNumberLengthMustBeFourIfAny = 102,
+        StudentSocialSecurityNumberLengthMustBeFourIfAny = Invalid_SSN,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SignatureDateMustBeNotEmpty = 103,
+        SignatureDateMustBeNotEmpty = Signature_date_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveIncomeValue = 104,
+        StudentMustHaveIncomeValue = A_blank_income_was_found_and_No_Income_was_not_selected,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentMustHaveIncomeValueOrHasNoIncome = 105,
+        StudentMustHaveIncomeValueOrHasNoIncome = A_blank_income_was_found_and_No_Income_was_not_selected_household,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        StudentsMustHaveIncomeValue = 106,
+        StudentsMustHaveIncomeValue = All_student_incomes_must_be_reported,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SSN = 107,
+        SSN = SSN_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        ConfirmedSSN = 108,
+        ConfirmedSSN = Invalid_SSN,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        HouseHoldMemberCount = 109,
+        HouseHoldMemberCount = Invalid_household_member_count,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Signed = 110,
+        Signed = Signature_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SignedDate = 111,
+        SignedDate = Signature_date_is_required,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        SignedFirstName = 112,
+        SignedFirstName = Guardian_print_name_is_missing_or_incomplete,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        IncomeExists = 113,
+        IncomeExists = All_student_incomes_must_be_reported,
         
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        IncomeAmountOutOfRange = 114,
+        IncomeAmountOutOfRange = Household_income_total_exceeded,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]

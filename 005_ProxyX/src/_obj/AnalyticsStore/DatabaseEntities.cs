@@ -37,8 +37,7 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         Null = 4,
         
-        [EnumMemberAttribute()]
-        Save = 5,
+        Save = DidNotApply,
         
         [EnumMemberAttribute()]
         DataEntry = 6,
@@ -49,11 +48,9 @@ namespace Proxy_X.MealApplicationService {
         [EnumMemberAttribute()]
         Comment = 8,
         
-        [EnumMemberAttribute()]
-        Complete = 9,
+        Complete = Export,
         
-        [EnumMemberAttribute()]
-        Agency = 10,
+        Agency = DidNotApply,
     }
     
     /// <summary>
@@ -1162,17 +1159,13 @@ namespace Proxy_X.MealApplicationService {
         
         StudentDoNotHaveSocialSecurityNumber = NoSSN,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeStreet = 407,
+        StudentUnearnedIncomeStreet = Address1,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeCity = 408,
+        StudentUnearnedIncomeCity = City,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeState = 409,
+        StudentUnearnedIncomeState = State,
         
-        [EnumMemberAttribute()]
-        StudentUnearnedIncomeZip = 410,
+        StudentUnearnedIncomeZip = Zip,
         
         AdultSignerFirstName = SignerFirstName,
         
