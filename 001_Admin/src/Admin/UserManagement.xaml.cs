@@ -284,6 +284,7 @@ namespace Admin
         private void cboUsers_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             txtInformation.Text = string.Empty;
+            txtPassword.Clear();
             User user = (cboUsers.SelectedItem as User);
 
             if (user == null)

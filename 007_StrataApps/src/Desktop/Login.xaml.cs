@@ -98,6 +98,7 @@ namespace MealApplications
                 {
                     PopulateStatics(token);
                     ResetPassword(client, username, password, token.HasAcceptedEULA);
+                    return;
                 }
                 else if (token.Result == LoginResults.RequiresSystemAdmin)
                 {

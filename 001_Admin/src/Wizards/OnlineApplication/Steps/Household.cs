@@ -267,7 +267,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                 return false;
             }
 
-            var selectionFieldY = Wizard.Bundle.Form.Groups.Where(group => !group.IsDeleted && group.GroupType == GroupTypes.Household).Max(group => group.Fields.Where(f => f.Zones.Count > 0).Max(f => f.Zones.Max(z => z.Y)));
+            var selectionFieldY = Wizard.Bundle.Form.Groups.Where(group => !group.IsDeleted && group.GroupType == GroupTypes.Household).Max(group => group.Fields.Where(f => f.Zones.Count > 0).Select(f => f.Zones.Max(z => z.Y)).DefaultIfEmpty(0).Max());
             var Y = selectionFieldY + 100 + 50 + 50;
 
             var width = 100;

@@ -380,6 +380,7 @@ namespace Common.Controls
                     case (FieldTypes)77:
                     case (FieldTypes)85:
                     case (FieldTypes)94:
+                    case FieldTypes.HomeAddressIsNoFixedAddress:
                         ExtendedData extDataValue = application.Data.SingleOrDefault(d => d.FieldID == _field.ID);
 
                         if (extDataValue != null) value = extDataValue.Value;
@@ -601,6 +602,7 @@ namespace Common.Controls
                     case (FieldTypes)75:
                     case (FieldTypes)85:
                     case (FieldTypes)94:
+                    case FieldTypes.HomeAddressIsNoFixedAddress:
                         // figure out if the stripped (no data value) data is in the application
                         ExtendedData extData = target.Data.SingleOrDefault(d => d.Field.FieldTypeID == _field.FieldTypeID);
 

@@ -374,6 +374,14 @@ namespace Common.Classes
             return Regex.Replace(Regex.Replace(val, "(\\P{Ll})(\\P{Ll}\\p{Ll})", "$1 $2"), "(\\p{Ll})(\\P{Ll})", "$1 $2");
         }
         #endregion
+        #region FieldTypes Extension Methods
+
+        /// <summary>The contract's name of the field type: the member with [EnumMember] (its aliases share the value).</summary>
+        public static string ContractName(this FieldTypes fieldType)
+        {
+            return typeof(FieldTypes).GetFields().First(f => f.IsDefined(typeof(System.Runtime.Serialization.EnumMemberAttribute), false) && fieldType.Equals(f.GetValue(null))).Name;
+        }
+        #endregion
         #region ObservableCollection Extension Methods
 
         public static void RemoveAll<T>(this ObservableCollection<T> collection, Func<T, bool> condition)

@@ -40,7 +40,7 @@ namespace Admin.Wizards.OnlineApplication.UI
             _group = group;
 
             Field field = FormUtility.GetField(group, fieldType);
-            chk.Content = field != null && !string.IsNullOrEmpty(field.Name) ? field.Name : fieldType.ToString().AddSpaces();
+            chk.Content = field != null && !string.IsNullOrEmpty(field.Name) ? field.Name : fieldType.ContractName().AddSpaces();
             chk.IsChecked = FormUtility.HasField(group, fieldType);
             chk.IsEnabled = allowRemove || !chk.IsChecked.Value;
         }

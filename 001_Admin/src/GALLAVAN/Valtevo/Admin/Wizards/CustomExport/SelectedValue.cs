@@ -36,11 +36,11 @@ namespace Admin.Wizards.CustomExport
                 if (FormUtility.BenefitFieldTypes.Contains(FieldType) || FormUtility.SpecialCircumstanceFieldTypes.Contains(FieldType) || FormUtility.RaceFieldTypes.Contains(FieldType) ||
                     FormUtility.EthnicityFieldTypes.Contains(FieldType) || FormUtility.AnnualReasonSelectionFieldTypes.Contains(FieldType))
                 {
-                    return !string.IsNullOrEmpty(Name) ? Name : FieldType.ToString().AddSpaces();
+                    return !string.IsNullOrEmpty(Name) ? Name : FieldType.ContractName().AddSpaces();
                 }
 
                 // All other fields use the value of the enum field.
-                return FieldType.ToString().AddSpaces();
+                return FieldType.ContractName().AddSpaces();
             }
         }
 
@@ -62,8 +62,7 @@ namespace Admin.Wizards.CustomExport
                     }
                 }
 
-                // the contract's name of the field type (its aliases share the value)
-                return typeof(FieldTypes).GetFields().First(f => f.IsDefined(typeof(System.Runtime.Serialization.EnumMemberAttribute), false) && FieldType.Equals(f.GetValue(null))).Name;
+                return FieldType.ContractName();
             }
         }
     }
