@@ -14,6 +14,8 @@ namespace MealApplications.Tests
         private readonly Field _memberCount = NewField(2, FieldTypes.TotalHouseholdMembers);
         private readonly Field _ssn = NewField(3, FieldTypes.SSN);
         private readonly Field _street = NewField(4, FieldTypes.Address1);
+        private readonly Field _benefitNumber2 = NewField(8, FieldTypes.BenefitNumber2);
+        private readonly Field _memberFrequency = NewField(9, FieldTypes.Income1Frequency);
         private readonly Form _form;
         private readonly Rule _phoneRule = new Rule { ID = 77, Type = RuleTypes.Phone_number_is_invalid, ErrorMessage = "Phone 1 is not valid", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Error };
         private readonly Rule _ssnRule = new Rule { ID = 27, Type = RuleTypes.SSN_is_required, ErrorMessage = "SSN is required", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
@@ -27,7 +29,8 @@ namespace MealApplications.Tests
             {
                 Groups = new ObservableCollection<Group>
                 {
-                    new Group { ID = 1, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _phone, _memberCount, _ssn, _street, NewField(5, FieldTypes.City), NewField(6, FieldTypes.State), NewField(7, FieldTypes.Zip) } },
+                    new Group { ID = 1, GroupType = GroupTypes.Application, Fields = new ObservableCollection<Field> { _phone, _memberCount, _ssn, _street, NewField(5, FieldTypes.City), NewField(6, FieldTypes.State), NewField(7, FieldTypes.Zip), _benefitNumber2 } },
+                    new Group { ID = 3, GroupType = GroupTypes.HouseholdMember, Fields = new ObservableCollection<Field> { _memberFrequency } },
                 }
             };
         }
@@ -101,6 +104,41 @@ namespace MealApplications.Tests
             application.SSN = "1234";
             Assert.Equal(49, Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true)).RuleID);
             Assert.Empty(_ssn.BrokenRules);
+        }
+
+        [Fact]
+        public void TheSecondBenefitNumberBreaksRule52OrReportsRule2WhenItMissesThePattern()
+        {
+            var invalidNumber = new Rule { ID = 2, Type = RuleTypes.Invalid_benefit_number, ErrorMessage = "Invalid benefit number", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
+            Statics.Tasks = new List<Task> { new Task { Type = TaskTypes.Validation, Rules = new ObservableCollection<Rule> { invalidNumber } } };
+            var rules = new List<Rule> { new Rule { ID = 52, Type = RuleTypes.Additional_benefit_specified, ValidationValue = "^[0-9]+$", ErrorMessage = "Additional benefit", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Warning } };
+            var application = TestData.Application(new[] { TestData.Student() });
+            var number = new ExtendedData { Field = _benefitNumber2, Value = "12345" };
+            application.Data.Add(number);
+
+            var broken = Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true));
+            Assert.Equal(52, broken.RuleID);
+            Assert.Equal(new List<int> { 8 }, broken.FieldIDS);
+
+            number.Value = "AB-1";
+            Assert.Equal(2, Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true)).RuleID);
+        }
+
+        [Fact]
+        public void AHouseholdOverTheIncomeLimitBreaksRule14OnTheMembersFrequency()
+        {
+            var rules = new List<Rule> { new Rule { ID = 14, Type = RuleTypes.Household_income_total_exceeded, ValidationValue = "50000", ErrorMessage = "Income over the limit", PaperSeverity = Severities.Warning, OnlineSeverity = Severities.Warning } };
+            var member = TestData.Member(TestData.Income(5000, FrequencyTypes.TwiceAMonth));
+            member.GroupID = 3;
+            var application = TestData.Application(new[] { TestData.Student() }, new[] { member });
+
+            var broken = Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true));
+            Assert.Equal(14, broken.RuleID);
+            Assert.Equal(new List<int> { 9 }, broken.FieldIDS);
+
+            member.Incomes[0] = TestData.Income(100, FrequencyTypes.TwiceAMonth);
+            Assert.Empty(BrokenRule.EvaluateRules(_form, application, null, rules, true));
+            Assert.Empty(_memberFrequency.BrokenRules);
         }
     }
 }

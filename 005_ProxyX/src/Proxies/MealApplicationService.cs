@@ -551,7 +551,7 @@ namespace Proxy_X.MealApplicationService {
         
         EitherNonFirstNameRequiredStudentNotMinorAndAdultWithoutSignature = Phone_number_is_required,
         
-        FieldMustMatchPattern = Invalid_benefit_number,
+        FieldMustMatchPattern = Additional_benefit_specified,
         
         MemberCountMustMatchIndividuals = Invalid_household_member_count,
         

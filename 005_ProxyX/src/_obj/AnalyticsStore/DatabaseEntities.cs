@@ -1147,10 +1147,9 @@ namespace Proxy_X.MealApplicationService {
         
         StudentUnearnedIncomeNotReportPhoneNumber2 = Phone2,
         
-        CaseNumber = BenefitNumber,
+        CaseNumber = BenefitNumber2,
         
-        [EnumMemberAttribute()]
-        StudentCircumstancesHasHSoldFrequency = 403,
+        StudentCircumstancesHasHSoldFrequency = Income1Frequency,
         
         [EnumMemberAttribute()]
         TotalIncome = 404,

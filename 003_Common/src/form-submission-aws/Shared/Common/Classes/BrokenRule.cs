@@ -137,6 +137,34 @@ namespace Common.Classes
                      br = new BrokenRule(rule.ID, (form.IsOnline ? rule.OnlineSeverity : rule.PaperSeverity), rule.ErrorMessage, fieldIDs);
                   #endregion
                   break;
+               case RuleTypes.FieldMustMatchPattern:
+                  #region Code
+                  if (individual != null) break;
+
+                  field = FormUtility.GetField(form.Groups.Single(g => g.GroupType == GroupTypes.Household), FieldTypes.CaseNumber);
+                  if (field == null) break;
+
+                  field.BrokenRules.RemoveAll(b => b.RuleID == rule.ID);
+
+                  if (didNotApply) break;
+
+                  var data = application.Data.SingleOrDefault(d => d.Field.FieldTypeID == field.FieldTypeID);
+                  if (data == null || string.IsNullOrEmpty(data.Value)) break;
+
+                  if (!string.IsNullOrEmpty(rule.ValidationValue))
+                  {
+                     if (!Regex.IsMatch(data.Value, rule.ValidationValue))
+                     {
+                        rule = Statics.Tasks.Where(t => t.Type == TaskTypes.Validation).Select(t => t.Rules.Single(r => r.ID == 2)).First();
+                        if (rule == null) break;
+                     }
+
+                     fieldIDs.Add(field.ID);
+                     field.BrokenRules.Add(new BrokenRuleLite { RuleID = rule.ID, Severity = (form.IsOnline ? rule.OnlineSeverity : rule.PaperSeverity) });
+                     br = new BrokenRule(rule.ID, (form.IsOnline ? rule.OnlineSeverity : rule.PaperSeverity), rule.ErrorMessage, fieldIDs);
+                  }
+                  #endregion
+                  break;
                case RuleTypes.MemberCountMustMatchIndividuals:
                   #region Code
                   if (individual != null) break;
