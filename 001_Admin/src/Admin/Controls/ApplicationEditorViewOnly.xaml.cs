@@ -416,6 +416,12 @@ namespace Admin.Controls
                     client.AppendImagesAsync(Statics.Username, Statics.Password, upload);
                     client.AppendImagesCompleted += delegate(object s3, AppendImagesCompletedEventArgs args3)
                     {
+                        if (args3.Error != null)
+                        {
+                            Statics.HandleError(args3.Error, "Service error appending supporting document.");
+                            client.Abort();
+                            return;
+                        }
                         _application.Images.Add(new Proxy_X.MealApplicationService.Image { Bytes = ivd.Image, PageNumber = _application.Images.Count, Notes = new ObservableCollection<Proxy_X.MealApplicationService.Note>() });
                         
                         spMultiPage.Visibility = Visibility.Visible;
