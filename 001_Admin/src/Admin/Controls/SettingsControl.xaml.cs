@@ -221,12 +221,12 @@ namespace Admin.Controls
                     else if (c is CheckBox)
                         value = (c as CheckBox).IsChecked.Value.ToString();
                     else if (c is MahApps.Metro.Controls.NumericUpDown)
-                        value = ((int)(c as MahApps.Metro.Controls.NumericUpDown).Value).ToString();
+                        value = ((int?)(c as MahApps.Metro.Controls.NumericUpDown).Value)?.ToString() ?? _setting.Value;
                     else
                         throw new Exception("Unknown control type encountered.");
 
                     return value;
-                }).First<string>();
+                }).DefaultIfEmpty(_setting.Value).First<string>();
 
                 return _setting;
             }
