@@ -46,6 +46,7 @@ namespace Admin
             MealApplicationServiceClient proxy = Statics.Client;
             if (proxy == null) { return; }
             dgSearchResult.ItemsSource = _results = null;
+            btnCopyResults.IsEnabled = false;
             Statics.RaiseBusyRequested(true, "Searching, please wait...");
             proxy.EligibilitySearchCompleted += (s, args) =>
             {
