@@ -85,17 +85,22 @@ namespace Admin
                     {
                         Statics.HandleError(args.Error, "Service error saving Tasks.");
                         proxy.Abort();
+                        btnSave.IsEnabled = true;
                     }
                     else
                     {
                         proxy.Close();
                         if (args.Result)
                         {
+                            Statics.IsDirty = false;
                             Statics.PopulateTasks();
                             CustomDialog.Show("Tasks and Rules saved successfully.", CustomDialog.Icons.Information, CustomDialog.Buttons.OK);
                         }
                         else
+                        {
+                            btnSave.IsEnabled = true;
                             CustomDialog.Show("Could not save tasks.", CustomDialog.Icons.Warning, CustomDialog.Buttons.OK);
+                        }
                     }
                 };
 
@@ -105,11 +110,7 @@ namespace Admin
             catch (Exception ex)
             {
                 Statics.HandleError(ex, "Error saving Tasks.");
-            }
-            finally
-            {
-                btnSave.IsEnabled = false;
-                Statics.IsDirty = false;
+                btnSave.IsEnabled = true;
             }
         }
     }
