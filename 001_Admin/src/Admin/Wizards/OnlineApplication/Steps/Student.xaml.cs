@@ -173,9 +173,9 @@ namespace Admin.Wizards.OnlineApplication.Steps
 
             lblWarning.Visibility = System.Windows.Visibility.Visible;
 
-            chkCents.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.StudentIncomeCents);
-            chkDollars.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.StudentIncomeDollars);
-            chkNoIncome.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.StudentZeroIncome);
+            chkCents.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)(group.GroupTypeID == (int)GroupTypes.Application ? FieldTypes.ApplicationCents : FieldTypes.StudentIncomeCents));
+            chkDollars.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)(group.GroupTypeID == (int)GroupTypes.Application ? FieldTypes.ApplicationZeroIncome : FieldTypes.StudentIncomeDollars));
+            chkNoIncome.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)(group.GroupTypeID == (int)GroupTypes.Application ? FieldTypes.ApplicationZeroIncome : FieldTypes.StudentZeroIncome));
 
             Field incomeFrequencyField = null;
 
@@ -261,6 +261,8 @@ namespace Admin.Wizards.OnlineApplication.Steps
                         Fields = new ObservableCollection<Field>()
                     };
                 }
+                else
+                    studentGroup.IsDeleted = false;
 
                 FormUtility.AddRemoveField(studentGroup, FieldTypes.StudentFirstName, false, "First Name", string.Empty, new Zone() { X = x, Y = y, Width = width, Height = height, FrequencyType = FrequencyTypes.None });
                 FormUtility.AddRemoveField(studentGroup, FieldTypes.StudentLastName, false, "Last Name", string.Empty, null);
