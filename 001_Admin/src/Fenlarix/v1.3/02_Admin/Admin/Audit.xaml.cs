@@ -114,6 +114,7 @@ namespace Admin
         private void Search()
         {
             dgAuditSearchResult.ItemsSource = null;
+            btnCopyResults.IsEnabled = false;
             dgAuditSearchResult.IsEnabled = true;
 
             // get search controls and select search definitions
