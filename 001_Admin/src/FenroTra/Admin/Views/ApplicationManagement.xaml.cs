@@ -543,6 +543,9 @@ namespace Admin
 			catch (Exception e)
 			{
 				Statics.HandleError(e, "There was an error loading this application.");
+				_applicationOpen = false;
+				if (ApplicationClosed != null)
+					ApplicationClosed(this, EventArgs.Empty);
 			}
 		}
 
