@@ -41,7 +41,14 @@ namespace Admin.Controls
         public bool IsRegEx()
         {
             if (string.IsNullOrEmpty(txtValue.Text)) return false;
-            return Regex.IsMatch(txtTestValue.Text.Trim(), txtValue.Text);
+            try
+            {
+                return Regex.IsMatch(txtTestValue.Text.Trim(), txtValue.Text);
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
         }
 
         public bool IsBetween()
