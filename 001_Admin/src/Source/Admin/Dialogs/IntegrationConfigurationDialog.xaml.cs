@@ -264,7 +264,10 @@ namespace Admin.Dialogs
                 customDialog.ShowDialog();
 
                 if (customDialog.CustomDialogResult == CustomDialog.Result.Yes)
+                {
+                    _currentMode = Modes.None;
                     this.DialogResult = true;
+                }
             }
             else
             {
