@@ -297,6 +297,8 @@ namespace Admin.Wizards.OnlineApplication.Steps
                     };
                 }
 
+                groupHH.IsDeleted = false;
+
                 FormUtility.AddRemoveField(groupHH, FieldTypes.PrintFirstName, false, "First Name", string.Empty, new Zone { X = width, Y = Y, Width = xDimension, Height = height, FrequencyType = FrequencyTypes.None });
                 FormUtility.AddRemoveField(groupHH, FieldTypes.PrintLastName, false, "Last Name", string.Empty);
 
