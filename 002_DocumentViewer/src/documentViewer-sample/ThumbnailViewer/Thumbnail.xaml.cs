@@ -83,6 +83,7 @@ namespace ThumbnailViewer
             CreateTempFolder();
 
             AdjustSize(size, false);
+            this._thumbSize = size;
             ReloadThumbnail(false);
         }
 
@@ -302,7 +303,10 @@ namespace ThumbnailViewer
         public AtalaImage GetLargeImage()
         {
 
-            return AtalaImage.FromBitmap((System.Drawing.Bitmap)System.Drawing.Image.FromFile(this._imagePath));
+            using (System.Drawing.Bitmap bitmap = (System.Drawing.Bitmap)System.Drawing.Image.FromFile(this._imagePath))
+            {
+                return AtalaImage.FromBitmap(bitmap);
+            }
         }
 
         public void CleanUp()
