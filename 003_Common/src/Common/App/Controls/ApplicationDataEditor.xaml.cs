@@ -192,6 +192,7 @@ namespace Common.Controls
             else
             {
                 title = _field.Name;
+                _controlType = ControlTypes.Textbox;
                 switch ((FieldTypes)_field.FieldType.Type)
                 {
                     case FieldTypes.BenefitNumber:
@@ -393,6 +394,11 @@ namespace Common.Controls
                         throw (new Exception("Unhandled FieldType encountered: " + _field.FieldType.Type.ToString()));
                 }
             }
+
+            chk.Visibility = Visibility.Collapsed;
+            txt.Visibility = Visibility.Collapsed;
+            maskedInput.Visibility = Visibility.Collapsed;
+            income.Visibility = Visibility.Collapsed;
 
             switch (_controlType)
             {
