@@ -24,7 +24,7 @@ namespace Common.Classes
 
         public string UserText
         {
-            get { return string.IsNullOrEmpty(_mask) ? Text : new string(Text.Where(char.IsDigit).ToArray()); }
+            get { return string.IsNullOrEmpty(_mask) ? Text : ExtractDigits(Text); }
         }
 
         public MaskedTextBox()
@@ -37,7 +37,7 @@ namespace Common.Classes
             if (_formatting || string.IsNullOrEmpty(_mask)) return;
 
             var slots = _mask.Count(c => c == '9');
-            var digits = new string((Text ?? string.Empty).Where(char.IsDigit).ToArray());
+            var digits = ExtractDigits(Text ?? string.Empty);
             if (digits.Length > slots) digits = digits.Substring(0, slots);
             if (MaxLength > 0 && digits.Length > MaxLength) digits = digits.Substring(0, MaxLength);
 
@@ -55,6 +55,21 @@ namespace Common.Classes
             Text = formatted.ToString();
             CaretIndex = Text.Length;
             _formatting = false;
+        }
+
+        private string ExtractDigits(string text)
+        {
+            var digits = new StringBuilder();
+            var m = 0;
+            foreach (var c in text)
+            {
+                if (m < _mask.Length && _mask[m] != '9' && c == _mask[m]) { m++; continue; }
+                if (!char.IsDigit(c)) continue;
+                digits.Append(c);
+                while (m < _mask.Length && _mask[m] != '9') m++;
+                m++;
+            }
+            return digits.ToString();
         }
     }
 }
