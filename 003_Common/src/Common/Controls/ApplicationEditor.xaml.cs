@@ -1451,7 +1451,7 @@ namespace Common.Controls
 
                     ApplicationUpload applicationUpload = new ApplicationUpload()
                     {
-                        ApplicationID = _applicationID,
+                        ApplicationID = _application.ID,
                         FormID = _application.FormID,
                         Pages = scannedImages
                     };
@@ -1460,6 +1460,12 @@ namespace Common.Controls
                     proxy.AppendImagesAsync(Statics.Username, Statics.Password, applicationUpload);
                     proxy.AppendImagesCompleted += (s3, args3) =>
                     {
+                        if (args3.Error != null)
+                        {
+                            Statics.HandleError(args3.Error, "Service error appending images.");
+                            proxy.Abort();
+                            return;
+                        }
                         _application.Images.Add(
                             new Image()
                             {
