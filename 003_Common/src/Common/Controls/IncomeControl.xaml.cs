@@ -120,6 +120,12 @@ namespace Common.Controls
             Frequency = income.FrequencyType;
         }
 
+        private static int? ParseNumber(string text)
+        {
+            int value;
+            return Int32.TryParse(text, out value) ? value : (int?)null;
+        }
+
         public Proxy_X.MealApplicationService.Income Income
         {
             get
@@ -131,8 +137,8 @@ namespace Common.Controls
 
                     return new Proxy_X.MealApplicationService.Income
                     {
-                        Dollars = !String.IsNullOrEmpty(dollarString) ? Convert.ToInt32(dollarString) : (int?)null,
-                        Cents = !String.IsNullOrEmpty(centString) || !String.IsNullOrEmpty(dollarString) ? Convert.ToInt32(centString.PadRight(2, '0')) : (int?)null,
+                        Dollars = !String.IsNullOrEmpty(dollarString) ? ParseNumber(dollarString) : (int?)null,
+                        Cents = !String.IsNullOrEmpty(centString) || !String.IsNullOrEmpty(dollarString) ? ParseNumber(centString.PadRight(2, '0')) : (int?)null,
                         FrequencyType = this.Frequency,
                         IncomeFieldType = _dollarField.FieldType.Type,
                         DollarsFieldID = _dollarField.ID,
