@@ -343,9 +343,9 @@ namespace Common.Classes
                     {
                         if (ignoreCollapsed)
                         {
-                            if (child is System.Windows.Controls.Control)
+                            if (child is UIElement)
                             {
-                                var control = child as System.Windows.Controls.Control;
+                                var control = child as UIElement;
 
                                 if (control.Visibility == Visibility.Visible)
                                     yield return (T)child;
