@@ -169,7 +169,7 @@ namespace Common.Classes
                 case FieldTypes.IncomeOther1CentsAmount:
                     if (income1 != null)
                     {
-                        h1.Text = income1.Cents.HasValue ? "." + income1.Cents.Value.ToString().PadRight(2, '0') : string.Empty;
+                        h1.Text = income1.Cents.HasValue ? "." + income1.Cents.Value.ToString().PadLeft(2, '0') : string.Empty;
                         h1.OverlayType = Highlight.OverlayTypes.Text;
                     }
                     break;
@@ -196,7 +196,7 @@ namespace Common.Classes
                 case FieldTypes.IncomeOther2CentsAmount:
                     if (income2 != null)
                     {
-                        h1.Text = income2.Cents.HasValue ? "." + income2.Cents.Value.ToString().PadRight(2, '0') : string.Empty;
+                        h1.Text = income2.Cents.HasValue ? "." + income2.Cents.Value.ToString().PadLeft(2, '0') : string.Empty;
                         h1.OverlayType = Highlight.OverlayTypes.Text;
                     }
                     break;
@@ -223,7 +223,7 @@ namespace Common.Classes
                 case FieldTypes.IncomeOther3CentsAmount:
                     if (income3 != null)
                     {
-                        h1.Text = income3.Cents.HasValue ? "." + income3.Cents.Value.ToString().PadRight(2, '0') : string.Empty;
+                        h1.Text = income3.Cents.HasValue ? "." + income3.Cents.Value.ToString().PadLeft(2, '0') : string.Empty;
                         h1.OverlayType = Highlight.OverlayTypes.Text;
                     }
                     break;
@@ -250,7 +250,7 @@ namespace Common.Classes
                 case FieldTypes.IncomeOther4CentsAmount:
                     if (income4 != null)
                     {
-                        h1.Text = income4.Cents.HasValue ? "." + income4.Cents.Value.ToString().PadRight(2, '0') : string.Empty;
+                        h1.Text = income4.Cents.HasValue ? "." + income4.Cents.Value.ToString().PadLeft(2, '0') : string.Empty;
                         h1.OverlayType = Highlight.OverlayTypes.Text;
                     }
                     break;
