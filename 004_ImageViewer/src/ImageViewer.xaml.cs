@@ -227,6 +227,8 @@ namespace ImageViewer
             }
             catch (Exception e) {
                 e.ToString();
+                if (ImageLoaded != null)
+                    ImageLoaded(this, new ImageLoadedEventArgs(false));
             }
         }
 		
@@ -383,6 +385,8 @@ namespace ImageViewer
             _originalImageHeight = 0;
             _originalImageWidth = 0;
             _zoom = 1;
+            Image.Width = double.NaN;
+            Image.Height = double.NaN;
             Highlights = new ObservableCollection<Highlight>();
         }
 
@@ -692,12 +696,15 @@ namespace ImageViewer
                 switch (CurrentTool)
                 {
                     case Tools.Highlight:
-                        // don't do anything if width and height are zero.
-                        if (_rect.Width == 0 || _rect.Height == 0)
-                            return;
-
                         imageContainer.MouseMove -= uiElement_MouseMove;
                         imageContainer.MouseLeftButtonUp -= uiElement_MouseLeftButtonUp;
+
+                        // don't do anything if width and height are zero.
+                        if (_rect.Width == 0 || _rect.Height == 0)
+                        {
+                            imageContainer.ReleaseMouseCapture();
+                            return;
+                        }
 
                         // Scale the highlight proportionately, so it draws correctly
                         _rect.Width = _rect.Width * Scale;
