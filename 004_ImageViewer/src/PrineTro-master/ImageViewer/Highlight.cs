@@ -169,7 +169,8 @@ namespace ImageViewer
 
         private void CalculateFontSize(TextBlock textBlock, double scaledMeasurement)
         {
-            if (textBlock.ActualWidth > _border.Width)
+            textBlock.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
+            if (textBlock.DesiredSize.Width > _border.Width)
             {
                 _fontRatio += .05;
                 textBlock.FontSize = scaledMeasurement / _fontRatio;
