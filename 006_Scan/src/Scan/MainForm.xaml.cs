@@ -651,11 +651,10 @@ namespace Scan
                     return;
                 }
 
-                var app = appViewer.Applications.First();
                 var upload = new ApplicationUpload { Pages = new Dictionary<Int32, Byte[]>(), ApplicationID = Convert.ToInt32(_applicationID) };
 
                 int pageNumber = 1;
-                app.ImagePaths.ForEach(path => upload.Pages.Add(pageNumber++, File.ReadAllBytes(path)));
+                appViewer.Applications.ToList().ForEach(app => app.ImagePaths.ForEach(path => upload.Pages.Add(pageNumber++, File.ReadAllBytes(path))));
 
                 var client = Statics.Client;
 
@@ -1158,7 +1157,7 @@ namespace Scan
             var form = formDialog.form;
 
             var av = sender as ApplicationViewer;
-            av.ApplicationHolders.ForEach(ah => ah.Thumbs.ForEach(t =>
+            av.ApplicationHolders.ToList().ForEach(ah => ah.Thumbs.ToList().ForEach(t =>
             {
                 if (t.IsSelected)
                     ah.DeleteThumbnail(t);
