@@ -18,7 +18,14 @@ namespace MealApplications.Dialogs
 
 			client.GetAllErrorsCompleted += (s, args) =>
 			{
-				dgErrors.ItemsSource = args.Result;
+				if (args.Error != null)
+				{
+					client.Abort();
+
+					Common.Statics.HandleError(args.Error, "Error getting errors.");
+				}
+				else
+					dgErrors.ItemsSource = args.Result;
 			};
 
 			client.GetAllErrorsAsync(Common.Statics.Username, Common.Statics.Password);
