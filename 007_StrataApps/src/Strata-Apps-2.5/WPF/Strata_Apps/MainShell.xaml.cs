@@ -159,11 +159,12 @@ namespace MealApplications
                 return;
             client.GetMessageStatusCompleted += new EventHandler<GetMessageStatusCompletedEventArgs>((s, args) =>
             {
-                if (args.Result != null)
+                if (args.Error == null && !args.Cancelled && args.Result != null)
                 //Load Message Info
                 {
                     string[] messageStatus = args.Result.Split(new char[] { '|' });
-                    SetMessageUI(messageStatus[0], messageStatus[1]);
+                    if (messageStatus.Length > 1)
+                        SetMessageUI(messageStatus[0], messageStatus[1]);
                 }
             });
 
