@@ -76,8 +76,11 @@ namespace MealApplications
 				{
 					zip.Entries.ToList().ForEach(z =>
 					{
+						var target = Path.Combine(destinationFolder, z.FileName);
+						if (z.IsDirectory) { Directory.CreateDirectory(target); return; }
+						Directory.CreateDirectory(Path.GetDirectoryName(target));
 						using (var memory = new MemoryStream())
-						using (var archive = new FileStream(Path.Combine(destinationFolder, z.FileName), FileMode.Create, FileAccess.Write))
+						using (var archive = new FileStream(target, FileMode.Create, FileAccess.Write))
 						{
 							z.Extract(memory);
 							memory.WriteTo(archive);
