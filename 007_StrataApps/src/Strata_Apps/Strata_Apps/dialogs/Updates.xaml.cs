@@ -98,7 +98,7 @@ namespace MealApplications.Dialogs
                 return;
 
             TimeSpan timeInMs = this.tpUpdateTime.SelectedTime.Value;
-            string date = String.Format("{0:MM/dd/yyyy}", this.dpUpdateDate.SelectedDate);
+            string date = String.Format(CultureInfo.InvariantCulture, "{0:MM/dd/yyyy}", this.dpUpdateDate.SelectedDate);
             string newDate = date + " " + timeInMs;
 
             DateTime dateTime = DateTime.Parse(newDate, CultureInfo.InvariantCulture);
