@@ -111,11 +111,14 @@ namespace Validation.Tasks
 			spBenefitTypes.Children.Clear();
 			spSpecial.Children.Clear();
 			spMain.Children.Clear();
+			_alreadyCheckedBenefits = false;
+			_alreadyCheckedSpecial = false;
 
 
 			if(RelatedFields.Exists(f => f.FieldType.Type == E.FieldTypes.CheckBenefitNumber))
 			{
 				adeBenefitNumber.Load(OriginalApplication, Application, RelatedFields.First(f => f.FieldType.Type == E.FieldTypes.CheckBenefitNumber));
+				adeBenefitNumber.InputEntered -= new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				adeBenefitNumber.InputEntered += new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				spMain.Children.Add(adeBenefitNumber);
 			}
@@ -123,6 +126,7 @@ namespace Validation.Tasks
 			if(RelatedFields.Exists(f => f.FieldType.Type == E.FieldTypes.CheckBenefitStateAgency))
 			{
 				adeBenefitSigner.Load(OriginalApplication, Application, RelatedFields.First(f => f.FieldType.Type == E.FieldTypes.CheckBenefitStateAgency));
+				adeBenefitSigner.InputEntered -= new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				adeBenefitSigner.InputEntered += new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				spMain.Children.Add(adeBenefitSigner);
 			}
@@ -130,6 +134,7 @@ namespace Validation.Tasks
 			if (RelatedFields.Exists(f => f.FieldType.Type == E.FieldTypes.CheckBenefitNumber2))
 			{
 				adeBenefitNumber2.Load(OriginalApplication, Application, RelatedFields.First(f => f.FieldType.Type == E.FieldTypes.CheckBenefitNumber2));
+				adeBenefitNumber2.InputEntered -= new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				adeBenefitNumber2.InputEntered += new EventHandler<Common.Controls.InputEnteredEventArgs>(ade_InputEntered);
 				spMain.Children.Add(adeBenefitNumber2);
 			}
@@ -216,7 +221,7 @@ namespace Validation.Tasks
 
 		public override void Undo()
 		{
-			LayoutRoot.DescendantsAndSelf<Common.Controls.ApplicationDataEditor>().Cast<Common.Controls.ApplicationDataEditor>().Where(ade => ade.Value == true.ToString()).ToList().ForEach(ade =>
+			LayoutRoot.DescendantsAndSelf<Common.Controls.ApplicationDataEditor>().Cast<Common.Controls.ApplicationDataEditor>().Where(ade => ade.Value == "1").ToList().ForEach(ade =>
 			{
 				E.ExtendedData d = Application.Data.SingleOrDefault(dt => dt.Field.ID == ade.Field.ID);
 				if (d != null)
