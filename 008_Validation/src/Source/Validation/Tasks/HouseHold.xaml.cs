@@ -140,7 +140,7 @@ namespace Validation.Tasks
             try
             {
                 //add deleted original application members to new application
-                OriginalApplication.HouseHoldMembers.Where(hhm => hhm.IsDeleted && Application.HouseHoldMembers.Count(h => h.UniqueID == hhm.UniqueID) == 0).ToList().ForEach(hhm => Application.HouseHoldMembers.Add(CreateIndividual(hhm)));
+                OriginalApplication.HouseHoldMembers.Where(hhm => hhm.IsDeleted && Application.HouseHoldMembers.Count(h => h.UniqueID == hhm.UniqueID) == 0).ToList().ForEach(hhm => Application.HouseHoldMembers.Add(hhm));
 
                 //clears out previous
                 indEditor.ClearControls();
