@@ -146,7 +146,7 @@ namespace Validation.Tasks
 
         private void txtSSN_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Key == Key.Return || e.Key == Key.Delete || e.Key == Key.Tab || e.Key == Key.B && Keyboard.Modifiers == ModifierKeys.Shift)
+            if (e.Key == Key.Return || e.Key == Key.Delete || e.Key == Key.Back || e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Tab || e.Key == Key.B && Keyboard.Modifiers == ModifierKeys.Shift)
                 return;
 
             string keyStr = e.Key.ToString().Replace("D", string.Empty).Replace("NumPad", string.Empty);
