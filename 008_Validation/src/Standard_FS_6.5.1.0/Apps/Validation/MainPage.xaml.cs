@@ -277,6 +277,7 @@ namespace Validation
                 btnDelete.IsEnabled = true;
                 _currentApp = app;
                 _previousApplications.Clear();
+                _didNotApply = false;
                 UpdatePreviousApplicationButtonState();
                 Statics.IsDirty = true;
                 imageViewer.Notes.Clear();
