@@ -105,6 +105,7 @@ namespace Validation.Tasks
                                               ? Visibility.Hidden
                                               : Visibility.Visible);
 
+      indEditor.InputEntered -= ade_InputEntered;
       indEditor.InputEntered += ade_InputEntered;
 
       CheckReverseName();
