@@ -41,6 +41,7 @@ namespace Validation.Tasks
             spEthnicity.Children.Clear();
             spRace.Children.Clear();
 
+            _alreadyChecked = false;
             RelatedFields.Where(f => f.FieldType.Type != FieldTypes.Ethnicity && f.FieldType.Type != FieldTypes.EthnicityOtherText).ToList().ForEach(f => spRace.Children.Add(RegisterEditor(f)));
 
             _alreadyChecked = false;
@@ -86,12 +87,12 @@ namespace Validation.Tasks
                     if (focusedEditor != null && focusedEditor is ApplicationDataEditor)
                         if (Keyboard.Modifiers == ModifierKeys.Shift)
                         {
-                            if (focusedEditor == spRace.Children.Cast<ApplicationDataEditor>().ToList().First())
+                            if (focusedEditor == spRace.Children.Cast<ApplicationDataEditor>().ToList().FirstOrDefault())
                             {
                                 SetFocusReverse(false);
                                 e.Handled = true;
                             }
-                            else if (focusedEditor == spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().First())
+                            else if (focusedEditor == spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().FirstOrDefault())
                             {
                                 SetFocusReverse(true);
                                 e.Handled = true;
@@ -99,13 +100,13 @@ namespace Validation.Tasks
                         }
                         else
                         {
-                            if (focusedEditor == spRace.Children.Cast<ApplicationDataEditor>().ToList().Last())
+                            if (focusedEditor == spRace.Children.Cast<ApplicationDataEditor>().ToList().LastOrDefault())
                             {
                                 if (spEthnicity.Children.Count > 0) spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().First().SetFocus();
                                 else spRace.Children.Cast<ApplicationDataEditor>().ToList().First().SetFocus();
                                 e.Handled = true;
                             }
-                            else if (focusedEditor == spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().Last())
+                            else if (focusedEditor == spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().LastOrDefault())
                             {
                                 if (spRace.Children.Count > 0) spRace.Children.Cast<ApplicationDataEditor>().ToList().First().SetFocus();
                                 else spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().First().SetFocus();
@@ -132,13 +133,13 @@ namespace Validation.Tasks
 
         private void SetFocusReverse(bool benefitsMatter)
         {
-            if (benefitsMatter) spRace.Children.Cast<ApplicationDataEditor>().ToList().Last().SetFocus();
-            else spEthnicity.Children.Cast<ApplicationDataEditor>().ToList().Last().SetFocus();
+            if (benefitsMatter) (spRace.Children.Count > 0 ? spRace : spEthnicity).Children.Cast<ApplicationDataEditor>().ToList().Last().SetFocus();
+            else (spEthnicity.Children.Count > 0 ? spEthnicity : spRace).Children.Cast<ApplicationDataEditor>().ToList().Last().SetFocus();
         }
 
         public override void Undo()
         {
-            LayoutRoot.DescendantsAndSelf<ApplicationDataEditor>().Cast<ApplicationDataEditor>().Where(ade => ade.Value == true.ToString()).ToList().ForEach(ade => { var ed = Application.Data.SingleOrDefault(d => d.Field.ID == ade.Field.ID); if (ed != null) Application.Data.Remove(ed); });
+            LayoutRoot.DescendantsAndSelf<ApplicationDataEditor>().Cast<ApplicationDataEditor>().Where(ade => ade.Value == 1.ToString()).ToList().ForEach(ade => { var ed = Application.Data.SingleOrDefault(d => d.Field.ID == ade.Field.ID); if (ed != null) Application.Data.Remove(ed); });
         }
 
         private void TaskBase_Loaded(object sender, RoutedEventArgs e)
