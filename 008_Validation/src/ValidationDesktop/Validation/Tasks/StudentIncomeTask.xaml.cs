@@ -67,7 +67,9 @@ namespace Validation.Tasks
 
         public override void SetFocus()
         {
-            Income1.FocusControl(RelatedFields.First(f => f.FieldType.Type == FieldTypes.StudentEarned), null);
+            var earnedField = RelatedFields.FirstOrDefault(f => f.FieldType.Type == FieldTypes.StudentEarned);
+            if (earnedField != null)
+                Income1.FocusControl(earnedField, null);
         }
 
         public override bool SaveData()
