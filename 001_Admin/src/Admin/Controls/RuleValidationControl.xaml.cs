@@ -86,7 +86,7 @@ namespace Admin.Controls
             txtValue.Text = ruleValidationValues.Value;
             ToolTipService.SetToolTip(this, ruleValidationValues.Description);
 
-            if (ruleValidationValues.RuleID == 2 || ruleValidationValues.RuleID == 52)
+            if (ruleValidationValues.RuleID == (int)RuleTypes.Invalid_benefit_number || ruleValidationValues.RuleID == (int)RuleTypes.Additional_benefit_specified)
             {
                 spRecognitionTypes.Visibility = Visibility.Visible;
                 switch (ruleValidationValues.RecognitionType)

@@ -155,7 +155,7 @@ namespace Common.Classes
                   {
                      if (!Regex.IsMatch(data.Value, rule.ValidationValue))
                      {
-                        rule = Statics.Tasks.Where(t => t.Type == TaskTypes.Validation).Select(t => t.Rules.Single(r => r.ID == 2)).First();
+                        rule = Statics.Tasks.Where(t => t.Type == TaskTypes.Validation).Select(t => t.Rules.Single(r => r.ID == (int)RuleTypes.Invalid_benefit_number)).First();
                         if (rule == null) break;
                      }
 

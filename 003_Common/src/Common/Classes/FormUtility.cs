@@ -171,7 +171,7 @@ namespace Common.Classes {
         }
 
         public static void AddIncomes(Group group, int incomeCount, bool hasCents, bool hasFrequency, List<FrequencyTypes> frequencyTypes) {
-            if (group.GroupTypeID == 1) {
+            if (group.GroupTypeID == (int)GroupTypes.Application) {
                 AddRemoveField(group, FieldTypes.ApplicationStudentIncomeDollars, incomeCount < 1, "Application Student Income Dollars", string.Empty, null);
                 AddRemoveField(group, FieldTypes.ApplicationStudentIncomeCents, !hasCents || incomeCount < 1, "Application Student Income Cents", string.Empty, null);
                 AddRemoveIncomeField(group, FieldTypes.ApplicationStudentIncomeFrequency, !hasFrequency || incomeCount < 1, "Application Student Income Frequency", frequencyTypes);

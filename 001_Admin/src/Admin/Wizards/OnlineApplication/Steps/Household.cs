@@ -111,7 +111,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                 this.chkCents.IsChecked = firstHHMGroup.HasField(FieldTypes.NumberCents);
 
                 // income frequency selection
-                var incField = firstHHMGroup.Fields.SingleOrDefault(f => f.FieldTypeID == 63 /* Frequency Optons */);
+                var incField = firstHHMGroup.Fields.SingleOrDefault(f => f.FieldTypeID == (int)FieldTypes.HouseholdMemberGrossFrequency1);
                 if (incField != null && !incField.IsDeleted)
                 {
                     this.chkFrequency.IsChecked = true;
@@ -208,7 +208,7 @@ namespace Admin.Wizards.OnlineApplication.Steps
                 this.chkCents.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.NumberCents);
                 this.chkNoIncome.IsEnabled = !group.Fields.Exists(f => f.FieldTypeID == (int)FieldTypes.NoIncome);
 
-                var inc = group.Fields.SingleOrDefault(f => f.FieldTypeID == 63 /* Frequency Optons */);
+                var inc = group.Fields.SingleOrDefault(f => f.FieldTypeID == (int)FieldTypes.HouseholdMemberGrossFrequency1);
 
                 if (inc != null)
                 {
