@@ -337,50 +337,50 @@ namespace Common.Controls
                         break;
 
                     #region XForm Garbage
-                    case (FieldTypes)22:
-                    case (FieldTypes)23:
-                    case (FieldTypes)24:
-                    case (FieldTypes)25:
-                    case (FieldTypes)26:
-                    case (FieldTypes)27:
-                    case (FieldTypes)28:
-                    case (FieldTypes)29:
-                    case (FieldTypes)30:
-                    case (FieldTypes)31:
-                    case (FieldTypes)32:
-                    case (FieldTypes)33:
-                    case (FieldTypes)34:
-                    case (FieldTypes)35:
-                    case (FieldTypes)36:
-                    case (FieldTypes)37:
-                    case (FieldTypes)38:
-                    case (FieldTypes)39:
-                    case (FieldTypes)40:
-                    case (FieldTypes)41:
-                    case (FieldTypes)42:
-                    case (FieldTypes)43:
-                    case (FieldTypes)44:
-                    case (FieldTypes)45:
-                    case (FieldTypes)46:
-                    case (FieldTypes)47:
-                    case (FieldTypes)48:
-                    case (FieldTypes)49:
-                    case (FieldTypes)50:
-                    case (FieldTypes)51:
-                    case (FieldTypes)52:
-                    case (FieldTypes)53:
-                    case (FieldTypes)54:
-                    case (FieldTypes)55:
-                    case (FieldTypes)56:
-                    case (FieldTypes)57:
-                    case (FieldTypes)58:
-                    case (FieldTypes)59:
-                    case (FieldTypes)60:
-                    case (FieldTypes)74:
-                    case (FieldTypes)75:
-                    case (FieldTypes)77:
-                    case (FieldTypes)85:
-                    case (FieldTypes)94:
+                    case FieldTypes.Homeless:
+                    case FieldTypes.Migrant:
+                    case FieldTypes.Runaway:
+                    case FieldTypes.Emancipated:
+                    case FieldTypes.Institutionalized:
+                    case FieldTypes.SpecialCircumstance6:
+                    case FieldTypes.SpecialCircumstance7:
+                    case FieldTypes.White:
+                    case FieldTypes.Asian:
+                    case FieldTypes.Black:
+                    case FieldTypes.Hispanic:
+                    case FieldTypes.Indian:
+                    case FieldTypes.Pacific:
+                    case FieldTypes.Other:
+                    case FieldTypes.Race8:
+                    case FieldTypes.Race9:
+                    case FieldTypes.DoNotShare:
+                    case FieldTypes.Share:
+                    case FieldTypes.AdditionalProgram3:
+                    case FieldTypes.AdditionalProgram4:
+                    case FieldTypes.AdditionalProgram5:
+                    case FieldTypes.AdditionalProgram6:
+                    case FieldTypes.AdditionalProgram7:
+                    case FieldTypes.AdditionalProgram8:
+                    case FieldTypes.AdditionalProgram9:
+                    case FieldTypes.AdditionalProgram10:
+                    case FieldTypes.AdditionalProgram11:
+                    case FieldTypes.AdditionalProgram12:
+                    case FieldTypes.AdditionalProgram13:
+                    case FieldTypes.AdditionalProgram14:
+                    case FieldTypes.AdditionalProgram15:
+                    case FieldTypes.AdditionalProgram16:
+                    case FieldTypes.AdditionalProgram17:
+                    case FieldTypes.AdditionalProgram18:
+                    case FieldTypes.BenefitType1:
+                    case FieldTypes.BenefitType2:
+                    case FieldTypes.BenefitType3:
+                    case FieldTypes.BenefitType4:
+                    case FieldTypes.BenefitType5:
+                    case FieldTypes.Ethnicity1:
+                    case FieldTypes.Ethnicity2:
+                    case FieldTypes.PFD:
+                    case FieldTypes.AdditionalProgramSigner:
+                    case FieldTypes.IDoNotWishToApply:
                     case FieldTypes.HomeAddressIsNoFixedAddress:
                         ExtendedData extDataValue = application.Data.SingleOrDefault(d => d.FieldID == _field.ID);
 
@@ -565,49 +565,49 @@ namespace Common.Controls
                         break;
 
                     #region XForm Garbage
-                    case (FieldTypes)22:
-                    case (FieldTypes)23:
-                    case (FieldTypes)24:
-                    case (FieldTypes)25:
-                    case (FieldTypes)26:
-                    case (FieldTypes)27:
-                    case (FieldTypes)28:
-                    case (FieldTypes)29:
-                    case (FieldTypes)30:
-                    case (FieldTypes)31:
-                    case (FieldTypes)32:
-                    case (FieldTypes)33:
-                    case (FieldTypes)34:
-                    case (FieldTypes)35:
-                    case (FieldTypes)36:
-                    case (FieldTypes)37:
-                    case (FieldTypes)38:
-                    case (FieldTypes)39:
-                    case (FieldTypes)40:
-                    case (FieldTypes)41:
-                    case (FieldTypes)42:
-                    case (FieldTypes)43:
-                    case (FieldTypes)44:
-                    case (FieldTypes)45:
-                    case (FieldTypes)46:
-                    case (FieldTypes)47:
-                    case (FieldTypes)48:
-                    case (FieldTypes)49:
-                    case (FieldTypes)50:
-                    case (FieldTypes)51:
-                    case (FieldTypes)52:
-                    case (FieldTypes)53:
-                    case (FieldTypes)54:
-                    case (FieldTypes)55:
-                    case (FieldTypes)56:
-                    case (FieldTypes)57:
-                    case (FieldTypes)58:
-                    case (FieldTypes)59:
-                    case (FieldTypes)60:
-                    case (FieldTypes)74:
-                    case (FieldTypes)75:
-                    case (FieldTypes)85:
-                    case (FieldTypes)94:
+                    case FieldTypes.Homeless:
+                    case FieldTypes.Migrant:
+                    case FieldTypes.Runaway:
+                    case FieldTypes.Emancipated:
+                    case FieldTypes.Institutionalized:
+                    case FieldTypes.SpecialCircumstance6:
+                    case FieldTypes.SpecialCircumstance7:
+                    case FieldTypes.White:
+                    case FieldTypes.Asian:
+                    case FieldTypes.Black:
+                    case FieldTypes.Hispanic:
+                    case FieldTypes.Indian:
+                    case FieldTypes.Pacific:
+                    case FieldTypes.Other:
+                    case FieldTypes.Race8:
+                    case FieldTypes.Race9:
+                    case FieldTypes.DoNotShare:
+                    case FieldTypes.Share:
+                    case FieldTypes.AdditionalProgram3:
+                    case FieldTypes.AdditionalProgram4:
+                    case FieldTypes.AdditionalProgram5:
+                    case FieldTypes.AdditionalProgram6:
+                    case FieldTypes.AdditionalProgram7:
+                    case FieldTypes.AdditionalProgram8:
+                    case FieldTypes.AdditionalProgram9:
+                    case FieldTypes.AdditionalProgram10:
+                    case FieldTypes.AdditionalProgram11:
+                    case FieldTypes.AdditionalProgram12:
+                    case FieldTypes.AdditionalProgram13:
+                    case FieldTypes.AdditionalProgram14:
+                    case FieldTypes.AdditionalProgram15:
+                    case FieldTypes.AdditionalProgram16:
+                    case FieldTypes.AdditionalProgram17:
+                    case FieldTypes.AdditionalProgram18:
+                    case FieldTypes.BenefitType1:
+                    case FieldTypes.BenefitType2:
+                    case FieldTypes.BenefitType3:
+                    case FieldTypes.BenefitType4:
+                    case FieldTypes.BenefitType5:
+                    case FieldTypes.Ethnicity1:
+                    case FieldTypes.Ethnicity2:
+                    case FieldTypes.AdditionalProgramSigner:
+                    case FieldTypes.IDoNotWishToApply:
                     case FieldTypes.HomeAddressIsNoFixedAddress:
                         // figure out if the stripped (no data value) data is in the application
                         ExtendedData extData = target.Data.SingleOrDefault(d => d.Field.FieldTypeID == _field.FieldTypeID);
@@ -632,7 +632,7 @@ namespace Common.Controls
                         break;
                     #endregion
 
-                    case (FieldTypes)77:
+                    case FieldTypes.PFD:
                         ExtendedData valueExtData = target.Data.SingleOrDefault(d => d.Field.FieldTypeID == _field.FieldTypeID);
                         if (valueExtData == null)
                             target.Data.Add(new ExtendedData { ApplicationID = target.ID, Field = _field, FieldID = _field.ID, Value = Value });

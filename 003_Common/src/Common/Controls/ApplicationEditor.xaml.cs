@@ -600,17 +600,17 @@ namespace Common.Controls
         {
             switch (changedAde.Field.FieldTypeID)
             {
-                case 7:
-                case 8:
-                    if (changedAde.Field.FieldTypeID == 8 && changedAde.Value == "1")
+                case (int)FieldTypes.SSN:
+                case (int)FieldTypes.NoSSN:
+                    if (changedAde.Field.FieldTypeID == (int)FieldTypes.NoSSN && changedAde.Value == "1")
                     {
-                        var ade = spApplication.Children.Cast<ApplicationDataEditor>().SingleOrDefault(c => c.Field != null && c.Field.FieldTypeID == 7);
+                        var ade = spApplication.Children.Cast<ApplicationDataEditor>().SingleOrDefault(c => c.Field != null && c.Field.FieldTypeID == (int)FieldTypes.SSN);
                         if (ade != null)
                             ade.Value = string.Empty;
                     }
-                    else if (changedAde.Field.FieldTypeID == 7 && !string.IsNullOrEmpty(changedAde.Value))
+                    else if (changedAde.Field.FieldTypeID == (int)FieldTypes.SSN && !string.IsNullOrEmpty(changedAde.Value))
                     {
-                        var ade = spApplication.Children.Cast<ApplicationDataEditor>().SingleOrDefault(c => c.Field != null && c.Field.FieldTypeID == 8);
+                        var ade = spApplication.Children.Cast<ApplicationDataEditor>().SingleOrDefault(c => c.Field != null && c.Field.FieldTypeID == (int)FieldTypes.NoSSN);
                         if (ade != null)
                             ade.Value = "0";
                     }

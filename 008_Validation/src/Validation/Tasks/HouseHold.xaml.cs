@@ -147,7 +147,7 @@ namespace Validation.Tasks
 
                 if (AllMembersProcessed)
                 {
-                    if (OriginalApplication.HouseHoldMembers.Count == 0) { indEditor.LoadInterface(Application, Form.Groups.First(g => g.GroupTypeID == 3)); }
+                    if (OriginalApplication.HouseHoldMembers.Count == 0) { indEditor.LoadInterface(Application, Form.Groups.First(g => g.GroupTypeID == (int)GroupTypes.HouseholdMember)); }
 
                     ToggleInterface(false);
                     UpdateHighlights();
@@ -340,7 +340,7 @@ namespace Validation.Tasks
                 else
                 {
                     //1) if they click "Not as shown on the form" add HH1-39, 2) if it isn't already there, and 3) there are breaking edits
-                    if (brdlg.Result == BrokenRulesDialog.BrokenRulesResult.HoldApp && BrokenRules.Where(kvp => kvp.Value.Count(br => br.RuleID == 38) > 0).Count() == 0) //HH1-39
+                    if (brdlg.Result == BrokenRulesDialog.BrokenRulesResult.HoldApp && BrokenRules.Where(kvp => kvp.Value.Count(br => br.RuleID == (int)RuleTypes.User_flagged_application_for_hold) > 0).Count() == 0) //HH1-39
                     { brokenRules.Add(new BrokenRule(38, Severities.Hold, "Flagged for hold by user", new List<int>())); }
 
                     BrokenRules.Add(ind.UniqueID, brokenRules);

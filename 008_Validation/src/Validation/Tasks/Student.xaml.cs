@@ -412,7 +412,7 @@ namespace Validation.Tasks
         else
         {
           //Flag if the user held the student
-          if (bvd.Result == BrokenRulesDialog.BrokenRulesResult.Held && BrokenRules.Sum(kvp => kvp.Value.Count(br => br.RuleID == 38)) == 0)
+          if (bvd.Result == BrokenRulesDialog.BrokenRulesResult.Held && BrokenRules.Sum(kvp => kvp.Value.Count(br => br.RuleID == (int)RuleTypes.User_flagged_application_for_hold)) == 0)
             brokenRules.Add(new BrokenRule(38, Severities.Error, "Flagged for hold by user", new List<int>()));
 
           //Add the rules to the Student wrapper
