@@ -1226,7 +1226,7 @@ namespace Scan
                                                                            || ah.Thumbs.Exists(th => th.IsSelected));
             if (appHolder == null) return;
             if (appHolder.IsSelected)
-                appHolder.DeleteApplication(app.ImagePaths);
+                appHolder.DeleteApplication(appHolder.Application.ImagePaths);
             else
             {
                 MessageBoxResult dr = MessageBox.Show("Are you sure you want to delete selected image?", "Scan", MessageBoxButton.YesNo, MessageBoxImage.Warning);
