@@ -128,7 +128,6 @@ namespace Scan
                     string path = Path.Combine(Statics.LocalAppData, _imageCounter++.ToString().PadLeft(7, '0') + ".png");
                     PngEncoder encoder = new PngEncoder();
                     ws.Save(path, encoder);
-                    ws.Dispose();
 
                     if (PageDone != null)
                     {
@@ -142,6 +141,7 @@ namespace Scan
                             PageDone(null, args);
                         }
                     }
+                    ws.Dispose();
                 }
                 catch (Exception ex)
                 {
