@@ -107,7 +107,7 @@ namespace MealApplications.Tests
         }
 
         [Fact]
-        public void TheSecondBenefitNumberBreaksRule52OrReportsRule2WhenItMissesThePattern()
+        public void ACaseNumberOffThePatternReportsRule2AndAMatchingOneBreaksNothing()
         {
             var invalidNumber = new Rule { ID = 2, Type = RuleTypes.Invalid_benefit_number, ErrorMessage = "Invalid benefit number", PaperSeverity = Severities.Error, OnlineSeverity = Severities.Error };
             Statics.Tasks = new List<Task> { new Task { Type = TaskTypes.Validation, Rules = new ObservableCollection<Rule> { invalidNumber } } };
@@ -116,12 +116,13 @@ namespace MealApplications.Tests
             var number = new ExtendedData { Field = _benefitNumber2, Value = "12345" };
             application.Data.Add(number);
 
-            var broken = Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true));
-            Assert.Equal(52, broken.RuleID);
-            Assert.Equal(new List<int> { 8 }, broken.FieldIDS);
+            Assert.Empty(BrokenRule.EvaluateRules(_form, application, null, rules, true));
+            Assert.Empty(_benefitNumber2.BrokenRules);
 
             number.Value = "AB-1";
-            Assert.Equal(2, Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true)).RuleID);
+            var broken = Assert.Single(BrokenRule.EvaluateRules(_form, application, null, rules, true));
+            Assert.Equal(2, broken.RuleID);
+            Assert.Equal(new List<int> { 8 }, broken.FieldIDS);
         }
 
         [Fact]

@@ -158,6 +158,7 @@ namespace Common.Classes
                         rule = Statics.Tasks.Where(t => t.Type == TaskTypes.Validation).Select(t => t.Rules.Single(r => r.ID == (int)RuleTypes.Invalid_benefit_number)).First();
                         if (rule == null) break;
                      }
+                     else break;
 
                      fieldIDs.Add(field.ID);
                      field.BrokenRules.Add(new BrokenRuleLite { RuleID = rule.ID, Severity = (form.IsOnline ? rule.OnlineSeverity : rule.PaperSeverity) });
