@@ -330,10 +330,12 @@ namespace Common.Controls
                     
                     case FieldTypes.Name:
                         maxLength = 50;
+                        value = application.Data.Where(d => d.FieldID == _field.ID).Select(d => d.Value).SingleOrDefault() ?? string.Empty;
                         break;
 
                     case FieldTypes.Address:
                         maxLength = 75;
+                        value = application.Data.Where(d => d.FieldID == _field.ID).Select(d => d.Value).SingleOrDefault() ?? string.Empty;
                         break;
 
                     #region XForm Garbage
@@ -482,6 +484,8 @@ namespace Common.Controls
                         target.BenefitNumber = string.IsNullOrEmpty(txt.Text) ? string.Empty : txt.Text;
                         break;
 
+                    case FieldTypes.Name:
+                    case FieldTypes.Address:
                     case FieldTypes.BenefitReason:
                         ExtendedData benefitData = target.Data.SingleOrDefault(d => d.Field.FieldTypeID == _field.FieldTypeID);
 
