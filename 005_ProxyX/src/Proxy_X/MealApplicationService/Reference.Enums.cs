@@ -969,9 +969,9 @@ namespace Proxy_X.MealApplicationService {
         
         SelfDeclaredRaceEthnicity = RaceEthnicIdentity,
         
-        SignatureDate = PrintName,
+        SignatureDate = Signature,
         
-        SignatureLastName = Signature,
+        SignatureLastName = PrintName,
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Omr = 33,

@@ -20,7 +20,7 @@ namespace Validation.Tasks
             InitializeComponent();
 
             RelatedFields = form.Groups.SelectMany(g => g.Fields).Where(f => f.FieldType.Type == FieldTypes.SignatureDate || f.FieldType.Type == FieldTypes.Signed || f.FieldType.Type == FieldTypes.SignatureFirstName || f.FieldType.Type == FieldTypes.SignatureLastName).ToList();
-            if (!Statics.Tasks.Exists(t => t.Type == TaskTypes.SignatureDate && t.IsEnabledPaper))
+            if (!Statics.Tasks.Exists(t => t.Type == TaskTypes.SignatureLastName && t.IsEnabledPaper))
             {
                 var fieldsToRemove = new List<Field>();
                 RelatedFields.ForEach(f =>
@@ -37,7 +37,7 @@ namespace Validation.Tasks
                 fieldsToRemove.ForEach(f => RelatedFields.Remove(f));
             }
 
-            if (!Statics.Tasks.Exists(t => t.Type == TaskTypes.SignatureLastName && t.IsEnabledPaper))
+            if (!Statics.Tasks.Exists(t => t.Type == TaskTypes.SignatureDate && t.IsEnabledPaper))
             {
                 var fieldsToRemove = new List<Field>();
                 RelatedFields.ForEach(f =>
